@@ -1,0 +1,3 @@
+namespace SimpleStack.Components.Form;
+
+public partial class AutoComplete : SimpleStackComponentBase;

@@ -1,0 +1,106 @@
+using System;
+using System.Globalization;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components.Web;
+
+namespace SimpleStack
+{
+    public partial class DateTimePicker : SimpleStackFormFieldBase<DateTime?>
+    {
+        /// <summary>
+        /// Matches the value format of an HTML datetime-local input, seconds included; invariant
+        /// culture keeps digits and separators fixed.
+        /// </summary>
+        private const string DateTimeFormat = "yyyy-MM-ddTHH:mm:ss";
+
+        /// <summary>
+        /// Each instance defaults to a fresh GUID, so the derived test ids differ on every render
+        /// of the page unless this is set.
+        /// </summary>
+        [Parameter]
+        public string DataTestId { get; set; } = $"{Guid.NewGuid()}";
+
+        [Parameter]
+        public string Id { get; set; } = $"{Guid.NewGuid()}";
+
+        [Parameter]
+        public override DateTime? Value { get; set; }
+
+        [Parameter]
+        public bool Clearable { get; set; } = false;
+
+        private string WrapperClass => ClassBuilder.Create("simpleStack-datetimepicker")
+                                                    .Build();
+
+        /// <summary>
+        /// Value is kept in UTC; the input shows local time. Reading converts UTC to local, writing
+        /// converts local back to UTC.
+        /// </summary>
+        private DateTime? _value
+        {
+            get => Value?.ToLocalTime();
+            set
+            {
+                // Clearing skips conversion and notifies ValueChanged with null.
+                if (value == null)
+                {
+                    Value = null;
+                    ValueChanged.InvokeAsync(value);
+                    return;
+                }
+
+                // Marking the parsed time Local makes ToUniversalTime subtract the machine's
+                // offset, e.g. 10:00 entered at UTC+2 is stored as 08:00 UTC.
+                var localized = DateTime.SpecifyKind(value.Value, DateTimeKind.Local);
+                Value = localized.ToUniversalTime();
+                ValueChanged.InvokeAsync(Value);
+            }
+        }
+
+        private void ClearField()
+        {
+            _value = null;
+        }
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenElement(0, "div");
+            builder.AddAttribute(1, "class", WrapperClass);
+
+            builder.OpenElement(2, "div");
+            builder.AddAttribute(3, "class", Classname);
+            builder.AddAttribute(4, "data-testid", $"{DataTestId}-InputWrapper");
+
+            builder.OpenElement(5, "input");
+            builder.AddAttribute(6, "type", "datetime-local");
+            builder.AddAttribute(7, "value", BindConverter.FormatValue(_value, DateTimeFormat, CultureInfo.InvariantCulture));
+            builder.AddAttribute(8, "onchange", EventCallback.Factory.CreateBinder(this, newValue => _value = newValue, _value, DateTimeFormat, CultureInfo.InvariantCulture));
+            // Tells the renderer that onchange updates the value attribute, keeping its diff in
+            // step with what the user typed.
+            builder.SetUpdatesAttributeName("value");
+            builder.CloseElement();
+
+            if (IsClearable)
+            {
+                builder.OpenComponent<IconButton>(9);
+                builder.AddComponentParameter(10, "Class", "pointer clear-button");
+                builder.AddComponentParameter(11, "Icon", MaterialSymbols.Clear);
+                builder.AddComponentParameter(12, "Size", Size.Small);
+                builder.AddComponentParameter(13, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, ClearField));
+                builder.AddComponentParameter(14, "data-testid", $"{DataTestId}-ClearSymbol");
+                builder.CloseComponent();
+            }
+
+            builder.OpenElement(15, "label");
+            builder.AddAttribute(16, "for", Id);
+            builder.AddAttribute(17, "data-testid", $"{DataTestId}-Label");
+            builder.AddAttribute(18, "class", LabelClass);
+            builder.AddContent(19, Label);
+            builder.CloseElement();
+
+            builder.CloseElement();
+            builder.CloseElement();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SimpleStack;
+
+/// <summary>
+/// Sealed records compare by type, so two DarkMode instances are equal.
+/// </summary>
+public sealed record DarkMode : Mode;
+public sealed record LightMode : Mode;

@@ -1,0 +1,10 @@
+namespace SimpleStack;
+/// <summary>
+/// Horizontal alignment for pagination controls.
+/// </summary>
+public enum PaginationPosition
+{
+    Right,
+    Left,
+    Center
+}

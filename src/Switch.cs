@@ -1,0 +1,71 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components.Web;
+using Microsoft.AspNetCore.Components.Forms;
+using System.ComponentModel.DataAnnotations;
+
+namespace SimpleStack
+{
+    /// <summary>
+    /// Boolean toggle field. The whole wrapper is the click target, and each click flips Value.
+    /// </summary>
+    public class Switch : SimpleStackFormFieldBase<bool>
+    {
+        #region properties
+
+        [Parameter]
+        public override bool Value { get; set; }
+        
+        /// <summary>
+        /// Static but computed per access, so each read yields a new GUID. The input id and the
+        /// label's for attribute therefore differ within one render.
+        /// </summary>
+        private static string Id => $"{Guid.NewGuid()}";
+
+        private string Classname =>
+            ClassBuilder
+                .Create("simpleStack-switch")
+                .AddClass(Class, !string.IsNullOrWhiteSpace(Class))
+                .AddClass("dense", Dense)
+                .Build();
+
+        #endregion properties
+
+        private void HandleClick()
+        {
+            Value = !Value;
+            // The call is not awaited; the parent's handler runs without the click handler waiting
+            // for it, and its exceptions are not observed here.
+            ValueChanged.InvokeAsync(Value);
+        }
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenElement(0, "div");
+            builder.AddAttribute(1, "class", Classname);
+            builder.AddAttribute(2, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleClick));
+
+            builder.OpenElement(3, "input");
+            builder.AddAttribute(4, "type", "checkbox");
+            builder.AddAttribute(5, "id", Id);
+            builder.AddAttribute(6, "role", "checkbox");
+            builder.AddAttribute(7, "checked", Value);
+            builder.CloseElement();
+
+            builder.AddMarkupContent(8, "\n        ");
+
+            builder.OpenElement(9, "label");
+            builder.AddAttribute(10, "for", Id);
+            builder.AddContent(11, Label);
+            builder.CloseElement();
+
+            builder.AddMarkupContent(12, "\n        ");
+
+            builder.OpenElement(13, "span");
+            builder.AddContent(14, Label);
+            builder.CloseElement();
+
+            builder.CloseElement();
+        }
+    }
+}

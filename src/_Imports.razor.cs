@@ -1,0 +1,3 @@
+namespace SimpleStack;
+
+public partial class _Imports : SimpleStackComponentBase;
