@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Formats.Asn1;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
-using SimpleStack.Helper;
 
 namespace SimpleStack
 {
@@ -14,12 +13,6 @@ namespace SimpleStack
 
         [Parameter]
         public bool Clearable { get; set; }
-
-        /// <summary>
-        ///     For testing purposes
-        /// </summary>
-        [Parameter]
-        public string DataTestId { get; set; } = $"{Guid.NewGuid()}";
 
         [Parameter]
         public string Id { get; set; } = $"{Guid.NewGuid()}";
@@ -48,6 +41,19 @@ namespace SimpleStack
 
         private string WrapperClass => ClassBuilder.Create("simpleStack-datefield")
                                                    .Build();
+
+        /// <summary>
+        /// With no Variant set, the theme's default variant names the modifier class, as in TextField.
+        /// </summary>
+        private string Classname => ClassBuilder.Create("simpleStack-field")
+                                                .AddClass($"simpleStack-field-{(!Variant.HasValue ? Theme.LayoutProperties.DefaultVariant.ToString().ToLower() : Variant.ToString().ToLower())}")
+                                                .AddClass("dense", Dense)
+                                                .AddClass(Class, !string.IsNullOrWhiteSpace(Class))
+                                                .Build();
+
+        private string LabelClass => Value.HasValue ? "hasValue" : null;
+
+        private bool IsClearable => Clearable && Value.HasValue;
 
         /// <summary>
         /// Clearing goes through the setter, so Value becomes null and ValueChanged fires with

@@ -14,13 +14,6 @@ namespace SimpleStack
         /// </summary>
         private const string DateTimeFormat = "yyyy-MM-ddTHH:mm:ss";
 
-        /// <summary>
-        /// Each instance defaults to a fresh GUID, so the derived test ids differ on every render
-        /// of the page unless this is set.
-        /// </summary>
-        [Parameter]
-        public string DataTestId { get; set; } = $"{Guid.NewGuid()}";
-
         [Parameter]
         public string Id { get; set; } = $"{Guid.NewGuid()}";
 
@@ -32,6 +25,19 @@ namespace SimpleStack
 
         private string WrapperClass => ClassBuilder.Create("simpleStack-datetimepicker")
                                                     .Build();
+
+        /// <summary>
+        /// With no Variant set, the theme's default variant names the modifier class, as in TextField.
+        /// </summary>
+        private string Classname => ClassBuilder.Create("simpleStack-field")
+                                                .AddClass($"simpleStack-field-{(!Variant.HasValue ? Theme.LayoutProperties.DefaultVariant.ToString().ToLower() : Variant.ToString().ToLower())}")
+                                                .AddClass("dense", Dense)
+                                                .AddClass(Class, !string.IsNullOrWhiteSpace(Class))
+                                                .Build();
+
+        private string LabelClass => Value.HasValue ? "hasValue" : null;
+
+        private bool IsClearable => Clearable && Value.HasValue;
 
         /// <summary>
         /// Value is kept in UTC; the input shows local time. Reading converts UTC to local, writing

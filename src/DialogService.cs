@@ -43,11 +43,37 @@ public sealed record DialogService : IDialogService
         where TComponent : ComponentBase
     {
         // The returned task is already complete and does not wait for the dialog to close.
-        var referenece = new DialogReference(fragment: contentFragment, service: this);
+        var referenece = new DialogReference(fragment: contentFragment, dialogService: this);
         _dialogs.Add(referenece);
         OnUpdated?.Invoke();
 
         return Task.FromResult(result: referenece);
+    }
+
+    /// <summary>
+    /// Shows a new Dialog that takes the given instance's title, content, actions, class and style.
+    /// </summary>
+    public void Open(Dialog dialog)
+    {
+        ShowDialog<Dialog>(builder =>
+        {
+            builder.OpenComponent<Dialog>(0);
+            builder.AddComponentParameter(1, nameof(Dialog.DialogTitle), dialog.DialogTitle);
+            builder.AddComponentParameter(2, nameof(Dialog.DialogContent), dialog.DialogContent);
+            builder.AddComponentParameter(3, nameof(Dialog.DialogActions), dialog.DialogActions);
+            builder.AddComponentParameter(4, nameof(Dialog.Class), dialog.Class);
+            builder.AddComponentParameter(5, nameof(Dialog.Style), dialog.Style);
+            builder.CloseComponent();
+        });
+    }
+
+    /// <summary>
+    /// Closes the most recently shown dialog; does nothing when none is open.
+    /// </summary>
+    public void Close()
+    {
+        if (_dialogs.Count == 0) return;
+        Close(_dialogs[^1]);
     }
 
     public void Close(DialogReference dialog)

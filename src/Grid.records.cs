@@ -1,3 +1,5 @@
+using Microsoft.AspNetCore.Components;
+
 namespace SimpleStack
 {
     /// <summary>
@@ -17,5 +19,19 @@ namespace SimpleStack
         /// The width of the SlidingPanel in viewport width units
         /// </summary>
         public string WidthString => $"{Width}vw";
+    }
+
+    /// <summary>
+    /// One panel handed to ISlidingPanelService.PerformOpen: a title, the content to show and,
+    /// optionally, its options.
+    /// </summary>
+    public record SlidingPanelContent
+    {
+        public string Title { get; init; } = string.Empty;
+        public RenderFragment? Content { get; init; }
+        /// <summary>
+        /// Null lets the provider open the panel at full width on the End side
+        /// </summary>
+        public SlidingPanelOptions? Options { get; init; }
     }
 }

@@ -6,7 +6,7 @@ namespace SimpleStack;
 /// Dialogs and OnUpdated are internal, so only this assembly can read open dialogs or follow
 /// updates.
 /// </summary>
-public interface IDialogService
+public partial interface IDialogService
 {
     internal IEnumerable<DialogReference> Dialogs { get; }
     internal event Action OnUpdated;

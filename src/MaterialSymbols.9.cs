@@ -5,7 +5,7 @@ namespace SimpleStack;
 /// icon element, and the font draws it as one glyph. A misspelled value has no ligature and shows
 /// as plain letters, not an icon.
 /// </summary>
-public static class MaterialSymbols
+public static partial class MaterialSymbols
 {
     /// <summary>
     /// These are get-only properties returning a literal, not const fields. So unlike Keys they

@@ -78,8 +78,6 @@ namespace SimpleStack
             }
         }
 
-        [Parameter] public string DataTestId { get; set; } = string.Empty;
-
         [Parameter] public string Id { get; set; } = Guid.NewGuid().ToString();
 
         [Parameter] public bool Clearable { get; set; }

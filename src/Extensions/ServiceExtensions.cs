@@ -5,8 +5,8 @@ namespace SimpleStack.Extensions;
 public static class ServiceExtensions
 {
     /// <summary>
-    /// All four services are scoped: one instance per circuit in Blazor Server, and in practice one
-    /// per app in WebAssembly. Calling this as well as a single Add* method registers that service
+    /// The theme and all four services are scoped: one instance per circuit in Blazor Server, and in
+    /// practice one per app in WebAssembly. Calling this as well as a single Add* method registers that service
     /// twice, and the later registration wins when one instance is resolved.
     /// </summary>
     public static IServiceCollection AddSimpleStackServices(this IServiceCollection services)
@@ -15,6 +15,7 @@ public static class ServiceExtensions
         services.AddScoped<ISlidingPanelService, SlidingPanelService>();
         services.AddScoped<ISnackbarService, SnackbarService>();
         services.AddScoped<IWindowResizeService, WindowResizeService>();
+        services.AddScoped<SimpleStackTheme>();
         
         return services;
     }
