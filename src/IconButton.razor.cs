@@ -36,7 +36,9 @@ public class IconButton : SimpleStackComponentBase
         // Stops the click from also firing handlers on parent elements, such as a surrounding menu
         // item.
         builder.AddEventStopPropagationAttribute(3, "onclick", true);
-        builder.AddContent(4, Icon);
+        // Unmatched attributes such as data-testid reach the span, after the computed class.
+        builder.AddMultipleAttributes(4, UserAttributes);
+        builder.AddContent(5, Icon);
         builder.CloseElement();
     }
 }

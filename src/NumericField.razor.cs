@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using System.Linq.Expressions;
 using System;
+using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.AspNetCore.Components.Forms;
 
@@ -23,6 +24,11 @@ namespace SimpleStack
         /// several fields share a page.
         /// </summary>
         private string _componentId = $"simpleStack-field-{Guid.NewGuid()}";
+
+        /// <summary>
+        /// The typed text once the user types, the bound Value until then.
+        /// </summary>
+        private string DisplayValue => StringValue ?? Convert.ToString(Value, CultureInfo.InvariantCulture);
         /// <summary>
         /// With no Variant set, the theme's default variant names the modifier class, lowercased,
         /// for example "simpleStack-field-filled".

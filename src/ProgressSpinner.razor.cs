@@ -40,9 +40,9 @@ public class ProgressSpinner : SimpleStackComponentBase
         ClassBuilder.Create("")
             .Build();
 
-    protected override void OnInitialized()
+    protected override void OnParametersSet()
     {
-        base.OnInitialized();
+        base.OnParametersSet();
         _svgValue = ToSvgValue(Value);
     }
 

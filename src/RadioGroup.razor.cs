@@ -10,6 +10,12 @@ namespace SimpleStack
         [Parameter]
         public override T Value { get; set; }
 
+        /// <summary>
+        /// The RadioButtons of the group, which receive it as a cascading value.
+        /// </summary>
+        [Parameter]
+        public RenderFragment ChildContent { get; set; }
+
         [Parameter]
         public string Name { get; set; } = $"RadioGroup-{Guid.NewGuid()}";
 

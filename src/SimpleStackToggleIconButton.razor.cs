@@ -50,16 +50,18 @@ namespace SimpleStack
             // Stops the click reaching enclosing elements, so a toggle inside a clickable row does
             // not also trigger the row.
             builder.AddEventStopPropagationAttribute(3, "onclick", true);
+            // Unmatched attributes such as data-testid reach the span, after the computed class.
+            builder.AddMultipleAttributes(4, UserAttributes);
 
             if (Toggled)
             {
                 // The branches use different sequence numbers so the diff treats the two texts as
                 // distinct content.
-                builder.AddContent(4, ToggledIcon);
+                builder.AddContent(5, ToggledIcon);
             }
             else
             {
-                builder.AddContent(5, Icon);
+                builder.AddContent(6, Icon);
             }
 
             builder.CloseElement();

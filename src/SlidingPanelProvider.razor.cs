@@ -57,9 +57,9 @@ public partial class SlidingPanelProvider : SimpleStackComponentBase, IDisposabl
             return;
         }
 
-        var isMobile = _browserViewPortWidth <= ViewPortSizes.Sm.Maximum;
+        var isMobile = i <= ViewPortSizes.Sm.Maximum;
 
-        Options = new SlidingPanelOptions()
+        Options = Options with
         {
             Width = isMobile ? 100 : _panelWidth
         };
@@ -74,7 +74,7 @@ public partial class SlidingPanelProvider : SimpleStackComponentBase, IDisposabl
         // forced 100.
         _panelWidth = Options.Width;
 
-        // Must be stored before the call below, which reads this field rather than its argument.
+        // The current width decides whether the new panel opens at phone width.
         _browserViewPortWidth = await WindowResizeService.GetCurrentWindowWidth();
         OnBreakpointChange(null, _browserViewPortWidth);
 

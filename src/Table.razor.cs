@@ -71,6 +71,8 @@ public class Table<T> : TableBase
         // Without FetchMethod, the current Value is kept unchanged.
         if (FetchMethod is null) return;
         Value = await FetchMethod.Invoke();
+        // A sortable ThCol calls this from its own click, which re-renders only the header.
+        await InvokeAsync(StateHasChanged);
     }
 
     private string Classname =>

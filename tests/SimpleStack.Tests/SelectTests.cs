@@ -31,4 +31,80 @@ public class SelectTests : SimpleStackContext
         Assert.Equal("banana", select.Find(Id(InputAutoCompleteElements.SearchField)).GetAttribute("value"));
         Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.ResultView)));
     }
+
+    [Theory]
+    [InlineData("ArrowDown", "Enter", 0, "apple")]
+    [InlineData("ArrowUp", "Tab", 2, "cherry")]
+    public void ArrowsThenEnterOrTab_SelectTheHighlightedItem(string arrow, string commit, int index, string expected)
+    {
+        var select = RenderSelect();
+        var field = select.Find(Id(InputAutoCompleteElements.SearchField));
+        field.Click();
+
+        field.KeyUp(new KeyboardEventArgs { Key = arrow });
+        Assert.Equal("selected-item", select.Find(Id(InputAutoCompleteElements.ResultViewItem(index))).ClassName);
+        Assert.Equal($"fruit-{InputAutoCompleteElements.ResultViewItem(index)}", JSInterop.VerifyInvoke("scrollIntoView").Arguments.Single());
+        field.KeyDown(new KeyboardEventArgs { Key = commit });
+
+        Assert.Equal(expected, _reported);
+        Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.ResultView)));
+    }
+
+    [Fact]
+    public void ArrowDownWrapsPastTheLastItem_AndEnterWithoutAHighlightOnlyCloses()
+    {
+        var select = RenderSelect();
+        var field = select.Find(Id(InputAutoCompleteElements.SearchField));
+        field.Click();
+
+        field.KeyDown(new KeyboardEventArgs { Key = "Enter" });
+        Assert.Null(_reported);
+        Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.ResultView)));
+
+        field.Click();
+        field.KeyUp(new KeyboardEventArgs { Key = "ArrowUp" });
+        field.KeyUp(new KeyboardEventArgs { Key = "ArrowDown" });
+        Assert.Equal("selected-item", select.Find(Id(InputAutoCompleteElements.ResultViewItem(0))).ClassName);
+    }
+
+    [Fact]
+    public void EscapeAndOutsideClick_Close()
+    {
+        var select = RenderSelect();
+        var field = select.Find(Id(InputAutoCompleteElements.SearchField));
+
+        field.Click();
+        field.KeyDown(new KeyboardEventArgs { Key = "Escape" });
+        Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.ResultView)));
+
+        field.Click();
+        select.Find(Id(InputAutoCompleteElements.Overlay)).Click();
+        Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.ResultView)));
+        Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.Overlay)));
+        Assert.Null(_reported);
+    }
+
+    [Fact]
+    public void TheClearButton_ResetsTheValue()
+    {
+        _reported = "keep";
+        var select = RenderSelect("banana", clearable: true);
+        Assert.Equal("hasValue", select.Find(Id(InputAutoCompleteElements.Label)).ClassName);
+
+        select.Find(Id(InputAutoCompleteElements.ClearSymbol)).Click();
+
+        Assert.Null(_reported);
+        Assert.Equal("", select.Find(Id(InputAutoCompleteElements.SearchField)).GetAttribute("value"));
+        Assert.Empty(select.FindAll(Id(InputAutoCompleteElements.ClearSymbol)));
+    }
+
+    [Fact]
+    public void TheDropDownSymbolTogglesTheList()
+    {
+        var select = RenderSelect();
+
+        select.Find(Id(InputAutoCompleteElements.DropDownSymbol)).Click();
+        Assert.NotEmpty(select.FindAll(Id(InputAutoCompleteElements.ResultView)));
+        Assert.Equal(MaterialSymbols.ArrowDropUp, select.Find(Id(InputAutoCompleteElements.DropDownSymbol)).TextContent);
+    }
 }

@@ -69,4 +69,32 @@ public class SlidingPanelTests : SimpleStackContext
         Assert.DoesNotContain("LOADING...", provider.Markup);
         Assert.Empty(provider.FindAll("h6"));
     }
+
+    [Fact]
+    public void Position_IsKept_AndPhoneWidthsUseTheWholeViewport()
+    {
+        var provider = Render<SlidingPanelProvider>();
+
+        provider.InvokeAsync(() => Panels.PerformOpen(Panel("Edit", new SlidingPanelOptions { Position = DrawerPosition.Start, Width = 25 })));
+        Assert.Contains("simpleStack-drawer-start", provider.Find(".simpleStack-drawer").ClassName);
+        Assert.Equal("width:25vw;", provider.Find(".simpleStack-drawer").GetAttribute("style"));
+
+        Resize(400);
+        provider.WaitForAssertion(() => Assert.Equal("width:100vw;", provider.Find(".simpleStack-drawer").GetAttribute("style")));
+        Assert.Contains("simpleStack-drawer-start", provider.Find(".simpleStack-drawer").ClassName);
+
+        Resize(1400);
+        provider.WaitForAssertion(() => Assert.Equal("width:25vw;", provider.Find(".simpleStack-drawer").GetAttribute("style")));
+    }
+
+    [Fact]
+    public void APanelOpenedOnAPhone_TakesTheWholeViewport()
+    {
+        SetWindowWidth(375);
+        var provider = Render<SlidingPanelProvider>();
+
+        provider.InvokeAsync(() => Panels.PerformOpen(Panel("Edit", new SlidingPanelOptions { Width = 25 })));
+
+        provider.WaitForAssertion(() => Assert.Equal("width:100vw;", provider.Find(".simpleStack-drawer").GetAttribute("style")));
+    }
 }

@@ -50,4 +50,41 @@ public class TableTests : SimpleStackContext
         filter.ChangeSorting("Count");
         Assert.Equal(("Count", false), (filter.OrderBy, filter.Descending));
     }
+
+    [Fact]
+    public void ASortableHeader_ChangesTheFiltersSorting_FetchesAndShowsTheNewRows()
+    {
+        var filter = new FruitFilter();
+        var table = Render<Table<Fruit>>(p => p
+            .Add(t => t.Filter, filter)
+            .Add(t => t.Value, new TableData<Fruit> { Items = Fruits })
+            .Add(t => t.FetchMethod, () => Task.FromResult(new TableData<Fruit>
+            {
+                Items = [new Fruit($"{filter.OrderBy} {(filter.Descending ? "descending" : "ascending")}", 0)]
+            }))
+            .Add(t => t.HeaderContent, b =>
+            {
+                b.OpenComponent<ThCol>(0);
+                b.AddComponentParameter(1, nameof(ThCol.OrderBy), "Name");
+                b.AddComponentParameter(2, nameof(ThCol.ChildContent), (RenderFragment)(c => c.AddContent(3, "Name")));
+                b.CloseComponent();
+                b.OpenComponent<ThCol>(4);
+                b.CloseComponent();
+            })
+            .Add(t => t.RowContent, fruit => b =>
+            {
+                b.OpenComponent<TdCol>(0);
+                b.AddComponentParameter(1, nameof(TdCol.ChildContent), (RenderFragment)(c => c.AddContent(2, fruit.Name)));
+                b.CloseComponent();
+            }));
+
+        table.FindAll("th")[1].Click();
+        Assert.Null(filter.OrderBy);
+
+        table.Find("th").Click();
+        table.WaitForAssertion(() => Assert.Equal("Name ascending", table.Find("td").TextContent));
+
+        table.Find("th").Click();
+        table.WaitForAssertion(() => Assert.Equal("Name descending", table.Find("td").TextContent));
+    }
 }
