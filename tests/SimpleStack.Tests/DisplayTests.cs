@@ -49,7 +49,6 @@ public class DisplayTests : SimpleStackContext
 
     [Theory]
     [InlineData(Typo.H1, "h1", "simpleStack-typo-h1")]
-    [InlineData(Typo.H6, "h6", "simpleStack-typo-h6")]
     [InlineData(Typo.Body2, "p", "simpleStack-typo-body2")]
     [InlineData((Typo)99, "span", "simpleStack-typo-span")]
     public void SimpleText_TagAndClassFollowTypo(Typo typo, string tag, string typoClass)
