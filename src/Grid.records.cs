@@ -30,7 +30,7 @@ namespace SimpleStack
         public string Title { get; init; } = string.Empty;
         public RenderFragment? Content { get; init; }
         /// <summary>
-        /// Null lets the provider open the panel at full width on the End side
+        /// Null lets the provider open the panel at full width on the End side.
         /// </summary>
         public SlidingPanelOptions? Options { get; init; }
     }

@@ -29,6 +29,7 @@ namespace SimpleStack
         /// The typed text once the user types, the bound Value until then.
         /// </summary>
         private string DisplayValue => StringValue ?? Convert.ToString(Value, CultureInfo.InvariantCulture);
+
         /// <summary>
         /// With no Variant set, the theme's default variant names the modifier class, lowercased,
         /// for example "simpleStack-field-filled".

@@ -6,8 +6,8 @@ public static class ServiceExtensions
 {
     /// <summary>
     /// The theme and all four services are scoped: one instance per circuit in Blazor Server, and in
-    /// practice one per app in WebAssembly. Calling this as well as a single Add* method registers that service
-    /// twice, and the later registration wins when one instance is resolved.
+    /// practice one per app in WebAssembly. Calling this as well as a single Add* method registers
+    /// that service twice, and the later registration wins when one instance is resolved.
     /// </summary>
     public static IServiceCollection AddSimpleStackServices(this IServiceCollection services)
     {
