@@ -172,7 +172,7 @@ namespace SimpleStack
         public static string Browse { get { return "browse"; } }
         public static string BrowseActivity { get { return "browse_activity"; } }
         public static string BrowseGallery { get { return "browse_gallery"; } }
-        public static string BroswerNotSupported { get { return "broswer_not_supported"; } }
+        public static string BroswerNotSupported { get { return "browser_not_supported"; } }
         public static string BrowserUpdated { get { return "browser_updated"; } }
         public static string BrunchDining { get { return "brunch_dining"; } }
         public static string Brush { get { return "brush"; } }
@@ -188,7 +188,7 @@ namespace SimpleStack
         public static string Business { get { return "business"; } }
         public static string BusinessCenter { get { return "business_center"; } }
         public static string BusinessChip { get { return "business_chip"; } }
-        public static string BusinessMessage { get { return "business_message"; } }
+        public static string BusinessMessage { get { return "business_messages"; } }
         public static string ButtonsAlt { get { return "buttons_alt"; } }
         public static string Cabin { get { return "cabin"; } }
         public static string Cable { get { return "cable"; } }
@@ -199,7 +199,7 @@ namespace SimpleStack
         public static string CakeAdd { get { return "cake_add"; } }
         public static string Calculate { get { return "calculate"; } }
         public static string CalendarAddOn { get { return "calendar_add_on"; } }
-        public static string CalendarAppsScrits { get { return "calendar_apps_scrits"; } }
+        public static string CalendarAppsScrits { get { return "calendar_apps_script"; } }
         public static string CalendarClock { get { return "calendar_clock"; } }
         public static string CalendarMonth { get { return "calendar_month"; } }
         public static string CalendarToday { get { return "calendar_today"; } }
@@ -215,11 +215,11 @@ namespace SimpleStack
         public static string CallMissed { get { return "call_missed"; } }
         public static string CallMissedOutgoing { get { return "call_missed_outgoing"; } }
         public static string CallQuality { get { return "call_quality"; } }
-        public static string CallRecieved { get { return "call_recieved"; } }
+        public static string CallRecieved { get { return "call_received"; } }
         public static string CallSplit { get { return "call_split"; } }
         public static string CallToAction { get { return "call_to_action"; } }
         public static string Camera { get { return "camera"; } }
-        public static string CaleraAlt { get { return "calera_alt"; } }
+        public static string CaleraAlt { get { return "camera_alt"; } }
         public static string CameraEnhance { get { return "camera_enhance"; } }
         public static string CameraFront { get { return "camera_front"; } }
         public static string CameraIndoor { get { return "camera_indoor"; } }
@@ -241,7 +241,7 @@ namespace SimpleStack
         public static string CarRental { get { return "car_rental"; } }
         public static string CarRepair { get { return "car_repair"; } } 
         public static string CarTag { get { return "car_tag"; } }
-        public static string CardGiftCard { get { return "card_gift_card"; } }
+        public static string CardGiftCard { get { return "card_giftcard"; } }
         public static string CardMembership { get { return "card_membership"; } }
         public static string CardTravel { get { return "card_travel"; } }
         public static string CardioLoad { get { return "cardio_load"; } }
@@ -263,16 +263,16 @@ namespace SimpleStack
         public static string Category { get { return "category"; } }
         public static string CategorySearch { get { return "category_search"; } }
         public static string Celebration { get { return "celebration"; } }
-        public static string CallTower { get { return "call_tower"; } }
-        public static string CallWifi { get { return "call_wifi"; } }
+        public static string CallTower { get { return "cell_tower"; } }
+        public static string CallWifi { get { return "cell_wifi"; } }
         public static string CenterFocusStrong { get { return "center_focus_strong"; } }
         public static string CenterFocusWeak { get { return "center_focus_weak"; } }
         public static string Chair { get { return "chair"; } }
         public static string ChairAlt { get { return "chair_alt"; } }
-        public static string Charlet { get { return "charlet"; } }
+        public static string Charlet { get { return "chalet"; } }
         public static string ChangeCircle { get { return "change_circle"; } }
         public static string ChangeHistory { get { return "change_history"; } }
-        public static string Carger { get { return "carger"; } }
+        public static string Carger { get { return "charger"; } }
         public static string ChargingStation { get { return "charging_station"; } }
         public static string ChartData { get { return "chart_data"; } }
         public static string Chat { get { return "chat"; } }
@@ -307,7 +307,7 @@ namespace SimpleStack
         public static string ChecklistRtl { get { return "checklist_rtl"; } }
         public static string Checkroom { get { return "checkroom"; } }
         public static string Cheer { get { return "cheer"; } }
-        public static string Chesse { get { return "chesse"; } }
+        public static string Chesse { get { return "chess"; } }
         public static string ChevronBackward { get { return "chevron_backward"; } }
         public static string ChevronForward { get { return "chevron_forward"; } }
         public static string ChevronLeft { get { return "chevron_left"; } }

@@ -104,11 +104,11 @@ public static partial class MaterialSymbols
     public static string AccessibilityNew => "accessibility_new"; // accessibility_new
     public static string Accessible => "accessible"; // accessible
     public static string AccessibleForward => "accessible_forward"; // accessible_forward
-    public static string AccountBallance => "account_ballance"; // account_ballance
-    public static string AccoundBallanceWallet => "accound_ballance_wallet"; // accound_ballance_wallet
+    public static string AccountBallance => "account_balance"; // account_balance
+    public static string AccoundBallanceWallet => "account_balance_wallet"; // account_balance_wallet
     public static string AccountBox => "account_box"; // account_box
-    public static string AccoundChild => "accound_child"; // accound_child
-    public static string AccoundChildInvert => "accound_child_invert"; // accound_child_invert
+    public static string AccoundChild => "account_child"; // account_child
+    public static string AccoundChildInvert => "account_child_invert"; // account_child_invert
     public static string AccountCircle => "account_circle"; // account_circle
     public static string AccountCircleFilled => "account_circle_filled"; // account_circle_filled
     public static string AccountCircleOff => "account_circle_off"; // account_circle_off
@@ -152,7 +152,7 @@ public static partial class MaterialSymbols
     public static string AddLocationAlt => "add_location_alt"; // add_location_alt
     public static string AddModerator => "add_moderator"; // add_moderator
     public static string AddNotes => "add_notes"; // add_notes
-    public static string AddPhotoAlternative => "add_photo_alternative"; // add_photo_alternative
+    public static string AddPhotoAlternative => "add_photo_alternate"; // add_photo_alternate
     public static string AddReaction => "add_reaction"; // add_reaction
     public static string AddRoad => "add_road"; // add_road
     public static string AddRowAbove => "add_row_above"; // add_row_above
@@ -235,7 +235,7 @@ public static partial class MaterialSymbols
     public static string Allergies => "allergies"; // allergies
     public static string Allergy => "allergy"; // allergy
     public static string AltRoute => "alt_route"; // alt_route
-    public static string AlternativeEmail => "alternative_email"; // alternative_email
+    public static string AlternativeEmail => "alternate_email"; // alternate_email
     public static string Altitude => "altitude"; // altitude
     public static string AmbientScreen => "ambient_screen"; // ambient_screen
     public static string Ambulance => "ambulance"; // ambulance
@@ -309,7 +309,7 @@ public static partial class MaterialSymbols
     public static string ArrowUpward => "arrow_upward"; // arrow_upward
     public static string ArrowUpwardAlt => "arrow_upward_alt"; // arrow_upward_alt
     public static string ArrowWarmUp => "arrow_warm_up"; // arrow_warm_up
-    public static string ArrowMoreDown => "arrow_more_down"; // arrow_more_down
+    public static string ArrowMoreDown => "arrows_more_down"; // arrows_more_down
     public static string ArrowsMoreDown => "arrows_more_down"; // arrows_more_down
     public static string ArrowsMoreUp => "arrows_more_up"; // arrows_more_up
     public static string ArrowsOutward => "arrows_outward"; // arrows_outward
@@ -374,11 +374,11 @@ public static partial class MaterialSymbols
     public static string AutoTowing => "auto_towing"; // auto_towing
     public static string AutoTransmission => "auto_transmission"; // auto_transmission
     public static string AutoVideocam => "auto_videocam"; // auto_videocam
-    public static string AutofpsSelector => "autofps_selector"; // autofps_selector
+    public static string AutofpsSelector => "autofps_select"; // autofps_select
     public static string Automation => "automation"; // automation
-    public static string AutoPause => "auto_pause"; // auto_pause
+    public static string AutoPause => "autopause"; // autopause
     public static string Autopay => "autopay"; // autopay
-    public static string AutoPlay => "auto_play"; // auto_play
+    public static string AutoPlay => "autoplay"; // autoplay
     public static string Autorenew => "autorenew"; // autorenew
     public static string Autostop => "autostop"; // autostop
     public static string Av1 => "av1"; // av1
@@ -405,7 +405,7 @@ public static partial class MaterialSymbols
     public static string Badge => "badge"; // badge
     public static string BadgeCriticalBattery => "badge_critical_battery"; // badge_critical_battery
     public static string BakeryDining => "bakery_dining"; // bakery_dining
-    public static string Balances => "balances"; // balances
+    public static string Balances => "balance"; // balance
     public static string Balcony => "balcony"; // balcony
     public static string Ballot => "ballot"; // ballot
     public static string BarChart => "bar_chart"; // bar_chart
@@ -426,22 +426,22 @@ public static partial class MaterialSymbols
     public static string Bathroom => "bathroom"; // bathroom
     public static string Bathtub => "bathtub"; // bathtub
     /// <summary>
-    /// Battery entries sort by string, not by number. For example, "battery_20_bar" comes before
+    /// Battery entries sort by string, not by number. For example, "battery_20" comes before
     /// "battery_2_bar" because '0' is lower than '_'. Numeric order is not kept here.
     /// </summary>
     public static string BatteryZeroBar => "battery_0_bar"; // battery_0_bar
     public static string BatteryOneBar => "battery_1_bar"; // battery_1_bar
-    public static string BatteryTwentyBar => "battery_20_bar"; // battery_20_bar
+    public static string BatteryTwentyBar => "battery_20"; // battery_20
     public static string BatteryTwoBar => "battery_2_bar"; // battery_2_bar
-    public static string BatteryThrityBar => "battery_30_bar"; // battery_30_bar
+    public static string BatteryThrityBar => "battery_30"; // battery_30
     public static string BatteryThreeBar => "battery_3_bar"; // battery_3_bar
     public static string BatteryFourBar => "battery_4_bar"; // battery_4_bar
-    public static string BatteryFiftyBar => "battery_50_bar"; // battery_50_bar
+    public static string BatteryFiftyBar => "battery_50"; // battery_50
     public static string BatteryFiveBar => "battery_5_bar"; // battery_5_bar
-    public static string BatterySixtyBar => "battery_60_bar"; // battery_60_bar
+    public static string BatterySixtyBar => "battery_60"; // battery_60
     public static string BatterySixBar => "battery_6_bar"; // battery_6_bar
-    public static string BatteryEightyBar => "battery_80_bar"; // battery_80_bar
-    public static string BatteryNinetyFourBar => "battery_90_bar"; // battery_90_bar
+    public static string BatteryEightyBar => "battery_80"; // battery_80
+    public static string BatteryNinetyFourBar => "battery_90"; // battery_90
     public static string BatteryAlert => "battery_alert"; // battery_alert
     public static string BatteryChange => "battery_change"; // battery_change
     /// <summary>

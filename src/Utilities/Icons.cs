@@ -55,7 +55,7 @@ public static class Icons
     public static string Amend => "amend";
     public static string Anchor => "anchor";
     public static string Api => "api";
-    public static string AppBadgin => "app_badgin";
+    public static string AppBadgin => "app_badging";
     public static string AppRegistration => "app_registration";
     public static string AppShortcut => "app_shortcut";
     public static string Approval => "approval";
@@ -135,7 +135,7 @@ public static class Icons
     public static string Bubble => "bubble";
     public static string Bubbles => "bubbles";
     public static string BugReport => "bug_report";
-    public static string Build => "Build";
+    public static string Build => "build";
     public static string BuildCircle => "build_circle";
     public static string ButtonsAlt => "buttons_alt";
     public static string Cached => "cached";
@@ -194,7 +194,7 @@ public static class Icons
     public static string CollapseContent => "collapse_content";
     public static string CollectionsBookmark => "collections_bookmark";
     public static string Commit => "commit";
-    public static string CompareArrow => "compare_arrow";
+    public static string CompareArrow => "compare_arrows";
     public static string ComponentExchange => "component_exchange";
     public static string Compress => "compress";
     public static string Contactless => "contactless";
@@ -206,7 +206,7 @@ public static class Icons
     public static string CreateNewFolder => "create_new_folder";
     public static string Css => "css";
     public static string Cycle => "cycle";
-    public static string Dangerus => "dangerus";
+    public static string Dangerus => "dangerous";
     public static string DataAlert => "data_alert";
     public static string DataCheck => "data_check";
     public static string DataInfoAlert => "data_info_alert";
@@ -353,7 +353,7 @@ public static class Icons
     public static string InputCircle => "input_circle";
     public static string InstallDesktop => "install_desktop";
     public static string InstallMobile => "install_mobile";
-    public static string Interest => "interest";
+    public static string Interest => "interests";
     /// <summary>
     /// The leading "IOS" in the C# name maps to lower-case "ios" in the identifier.
     /// </summary>
@@ -374,7 +374,7 @@ public static class Icons
     public static string KeyboardDoubleArrowUp => "keyboard_double_arrow_up";
     public static string KeyboardOptionKey => "keyboard_option_key";
     public static string Label => "label";
-    public static string LabelImport => "label_import";
+    public static string LabelImport => "label_important";
     public static string LabelOff => "label_off";
     public static string Language => "language";
     public static string LastPage => "last_page";
@@ -383,7 +383,7 @@ public static class Icons
     public static string LeftClick => "left_click";
     public static string LeftPanelClose => "left_panel_close";
     public static string LeftPanelOpen => "left_panel_open";
-    public static string LibaryAdd => "libary_add";
+    public static string LibaryAdd => "library_add";
     public static string License => "license";
     public static string Lightbulb => "lightbulb";
     public static string LightbulbCircle => "lightbulb_circle";
@@ -430,7 +430,7 @@ public static class Icons
     public static string NewReleases => "new_releases";
     public static string NewWindow => "new_window";
     public static string NoAccounts => "no_accounts";
-    public static string NotificationsAdd => "notifications_add";
+    public static string NotificationsAdd => "notification_add";
     public static string NotificationImportant => "notification_important";
     public static string OfflineBolt => "offline_bolt";
     public static string OfflinePin => "offline_pin";
@@ -485,20 +485,20 @@ public static class Icons
     public static string PriorityHigh => "priority_high";
     public static string Problem => "problem";
     public static string ProgressActivity => "progress_activity";
-    public static string PromptSuggestion => "promt_suggestion";
+    public static string PromptSuggestion => "prompt_suggestion";
     public static string Publish => "publish";
     public static string PublishedWithChanges => "published_with_changes";
     public static string QuestionExchange => "question_exchange";
     public static string QuestionMark => "question_mark";
     public static string QuickReference => "quick_reference";
-    public static string QuickReferenceAlt => "quick_reference_alt";
+    public static string QuickReferenceAlt => "quick_reference_all";
     public static string RadioButtonChecked => "radio_button_checked";
     public static string RadioButtonPartial => "radio_button_partial";
     public static string RadioButtonUnchecked => "radio_button_unchecked";
     public static string RateReview => "rate_review";
     public static string Rebase => "rebase";
     public static string RebaseEdit => "rebase_edit";
-    public static string ReciptLong => "recipt_long";
+    public static string ReciptLong => "receipt_long";
     public static string Recenter => "recenter";
     public static string Recommend => "recommend";
     public static string RecordVoiceOver => "record_voice_over";
@@ -509,7 +509,7 @@ public static class Icons
     public static string Remove => "remove";
     public static string RemoveDone => "remove_done";
     public static string ReopenWindow => "reopen_window";
-    public static string Repartion => "repartion";
+    public static string Repartion => "repartition";
     public static string Reply => "reply";
     public static string ReplyAll => "reply_all";
     public static string Resize => "resize";
@@ -696,7 +696,7 @@ public static class Icons
     public static string VisibilityOff => "visibility_off";
     public static string VoiceOverOff => "voice_over_off";
     public static string Warning => "warning";
-    public static string WarningOff => "Warning_off";
+    public static string WarningOff => "warning_off";
     public static string WatchScreentime => "watch_screentime";
     public static string WaterLock => "water_lock";
     public static string WaterLux => "water_lux";
@@ -711,7 +711,7 @@ public static class Icons
     public static string WifiProtectedSetup => "wifi_protected_setup";
     public static string Wysiwyg => "wysiwyg";
     public static string YoutubeActivity => "youtube_activity";
-    public static string YoutubeSearchFor => "youtube_search_for";
+    public static string YoutubeSearchFor => "youtube_searched_for";
     public static string ZoomIn => "zoom_in";
     public static string ZoomOut => "zoom_out";
 }

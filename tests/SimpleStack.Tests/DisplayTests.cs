@@ -47,6 +47,15 @@ public class DisplayTests : SimpleStackContext
         Assert.DoesNotContain("pointer", simple.Find("span").ClassName);
     }
 
+    [Fact]
+    public void IconNames_AreTheFontsLowercaseGlyphNames()
+    {
+        var names = typeof(MaterialSymbols).GetProperties().Concat(typeof(Utilities.Icons).GetProperties())
+            .Select(p => (string)p.GetValue(null)!);
+
+        Assert.All(names, name => Assert.Matches("^[a-z0-9_]+$", name));
+    }
+
     [Theory]
     [InlineData(Typo.H1, "h1", "simpleStack-typo-h1")]
     [InlineData(Typo.Body2, "p", "simpleStack-typo-body2")]
