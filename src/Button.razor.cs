@@ -73,13 +73,12 @@ namespace SimpleStack
         private string WrapperStyles => StyleBuilder.Create()
                                                     .Build();
 
-        private void Click(MouseEventArgs eventArgs)
+        private async Task Click(MouseEventArgs eventArgs)
         {
             if (Disabled)
                 return;
 
-            // The returned task is not awaited, so Click returns before the handler completes.
-            OnClick.InvokeAsync(eventArgs);
+            await OnClick.InvokeAsync(eventArgs);
         }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)

@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
+using SimpleStack.Extensions;
 
 namespace SimpleStack
 {
@@ -11,6 +12,12 @@ namespace SimpleStack
         private string Classname => ClassBuilder.Create()
                                                 .Build();
 
+        private async Task HandleChange(ChangeEventArgs args)
+        {
+            Value = args.Value.As<T>();
+            await ValueChanged.InvokeAsync(Value);
+        }
+
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             builder.OpenElement(0, "div");
@@ -19,9 +26,10 @@ namespace SimpleStack
             builder.OpenElement(2, "input");
             builder.AddAttribute(3, "role", "checkbox");
             builder.AddAttribute(4, "type", "checkbox");
-            // Boxed to object so AddAttribute accepts any T; a null Value renders no value
-            // attribute.
-            builder.AddAttribute(5, "value", (object)Value);
+            // Boxed to object so AddAttribute accepts any T; a false or null Value renders no
+            // checked attribute.
+            builder.AddAttribute(5, "checked", (object)Value);
+            builder.AddAttribute(6, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, HandleChange));
             builder.CloseElement();
 
             builder.CloseElement();

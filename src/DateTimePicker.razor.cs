@@ -79,9 +79,11 @@ namespace SimpleStack
             builder.AddAttribute(4, "data-testid", $"{DataTestId}-InputWrapper");
 
             builder.OpenElement(5, "input");
-            builder.AddAttribute(6, "type", "datetime-local");
-            builder.AddAttribute(7, "value", BindConverter.FormatValue(_value, DateTimeFormat, CultureInfo.InvariantCulture));
-            builder.AddAttribute(8, "onchange", EventCallback.Factory.CreateBinder(this, newValue => _value = newValue, _value, DateTimeFormat, CultureInfo.InvariantCulture));
+            // The label's for attribute names this id.
+            builder.AddAttribute(6, "id", Id);
+            builder.AddAttribute(7, "type", "datetime-local");
+            builder.AddAttribute(8, "value", BindConverter.FormatValue(_value, DateTimeFormat, CultureInfo.InvariantCulture));
+            builder.AddAttribute(9, "onchange", EventCallback.Factory.CreateBinder(this, newValue => _value = newValue, _value, DateTimeFormat, CultureInfo.InvariantCulture));
             // Tells the renderer that onchange updates the value attribute, keeping its diff in
             // step with what the user typed.
             builder.SetUpdatesAttributeName("value");
@@ -89,20 +91,20 @@ namespace SimpleStack
 
             if (IsClearable)
             {
-                builder.OpenComponent<IconButton>(9);
-                builder.AddComponentParameter(10, "Class", "pointer clear-button");
-                builder.AddComponentParameter(11, "Icon", MaterialSymbols.Clear);
-                builder.AddComponentParameter(12, "Size", Size.Small);
-                builder.AddComponentParameter(13, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, ClearField));
-                builder.AddComponentParameter(14, "data-testid", $"{DataTestId}-ClearSymbol");
+                builder.OpenComponent<IconButton>(10);
+                builder.AddComponentParameter(11, "Class", "pointer clear-button");
+                builder.AddComponentParameter(12, "Icon", MaterialSymbols.Clear);
+                builder.AddComponentParameter(13, "Size", Size.Small);
+                builder.AddComponentParameter(14, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, ClearField));
+                builder.AddComponentParameter(15, "data-testid", $"{DataTestId}-ClearSymbol");
                 builder.CloseComponent();
             }
 
-            builder.OpenElement(15, "label");
-            builder.AddAttribute(16, "for", Id);
-            builder.AddAttribute(17, "data-testid", $"{DataTestId}-Label");
-            builder.AddAttribute(18, "class", LabelClass);
-            builder.AddContent(19, Label);
+            builder.OpenElement(16, "label");
+            builder.AddAttribute(17, "for", Id);
+            builder.AddAttribute(18, "data-testid", $"{DataTestId}-Label");
+            builder.AddAttribute(19, "class", LabelClass);
+            builder.AddContent(20, Label);
             builder.CloseElement();
 
             builder.CloseElement();

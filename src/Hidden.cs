@@ -82,7 +82,8 @@ namespace SimpleStack
 
         /// <summary>
         /// Without ViewPortSize the IsHidden parameter alone decides visibility. Both bounds are
-        /// inclusive: for Sm (600–959), width 959 hides normally and width 600 hides when inverted.
+        /// inclusive: for Sm (600–959), widths 600 and 959 hide normally and show when inverted,
+        /// while 599 and 960 show normally and hide when inverted.
         /// </summary>
         private async void WindowResizeServiceOnOnWindowWidthChange(object e, int width)
         {
@@ -91,9 +92,10 @@ namespace SimpleStack
                 return;
             }
 
+            var isInside = ViewPortSize.Value.Minimum <= width && ViewPortSize.Value.Maximum >= width;
             IsHidden = Invert
-                ? ViewPortSize.Value.Minimum <= width
-                : ViewPortSize.Value.Maximum >= width;
+                ? !isInside
+                : isInside;
 
             // Resize events may arrive off the renderer's context, so the re-render is marshalled
             // through InvokeAsync.

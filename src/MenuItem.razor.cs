@@ -9,7 +9,7 @@ namespace SimpleStack;
 /// Menu entry that navigates when Href is set and otherwise runs OnClick. It is marked "active"
 /// when the current location matches.
 /// </summary>
-public class MenuItem : SimpleStackComponentBase
+public class MenuItem : SimpleStackComponentBase, IDisposable
 {
     private bool _active;
     
@@ -37,6 +37,14 @@ public class MenuItem : SimpleStackComponentBase
             .Build();
 
     /// <summary>
+    /// Marks the item for the location it is first shown on.
+    /// </summary>
+    protected override void OnInitialized()
+    {
+        NavManagerOnLocationChanged(null, new LocationChangedEventArgs(NavManager.Uri, false));
+    }
+
+    /// <summary>
     /// Subscribes once, after the first render.
     /// </summary>
     protected override void OnAfterRender(bool firstRender)
@@ -48,21 +56,29 @@ public class MenuItem : SimpleStackComponentBase
     private void NavManagerOnLocationChanged(object? sender, LocationChangedEventArgs e)
     {
         // Case-insensitive substring match on the location with BaseUri removed. For example, Href
-        // "docs" matches base + "Docs/Intro" because "Docs/Intro" contains "docs".
-        _active = Href != null && e.Location
-            .Replace(NavManager.BaseUri, string.Empty)
-            .Contains(Href, StringComparison.OrdinalIgnoreCase);
+        // "docs" matches base + "Docs/Intro" because "Docs/Intro" contains "docs". An empty or root
+        // Href, which every location contains, matches only the root itself.
+        var location = e.Location.Replace(NavManager.BaseUri, string.Empty);
+        _active = Href != null && (Href.Trim('/').Length == 0
+            ? location.Trim('/').Length == 0
+            : location.Contains(Href, StringComparison.OrdinalIgnoreCase));
+        InvokeAsync(StateHasChanged);
     }
 
     /// <summary>
     /// The enclosing menu is toggled first. Href then takes priority over OnClick.
     /// </summary>
-    private void Click(EventArgs args)
+    private async Task Click(EventArgs args)
     {
         if (Disabled) return;
-        Menu?.ToggleMenuAsync(args);
+        if (Menu != null) await Menu.ToggleMenuAsync(args);
         if (Href != null) NavManager.NavigateTo(Href);
-        else OnClick.InvokeAsync();
+        else await OnClick.InvokeAsync();
+    }
+
+    public void Dispose()
+    {
+        NavManager.LocationChanged -= NavManagerOnLocationChanged;
     }
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
@@ -93,7 +109,8 @@ public class MenuItem : SimpleStackComponentBase
         // Sequence numbers continue from the div branch so the two branches stay distinct.
         builder.OpenComponent<NavLink>(10);
         builder.AddComponentParameter(11, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, Click));
-        builder.AddComponentParameter(12, "href", Href);
+        // A disabled item renders no href, so the link cannot navigate either.
+        builder.AddComponentParameter(12, "href", Disabled ? null : Href);
         builder.AddComponentParameter(13, "class", Classname);
         // NavLink adds "active" only on an exact URL match. This is separate from the
         // substring-based _active flag.

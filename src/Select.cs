@@ -12,7 +12,6 @@ namespace SimpleStack
     public class Select<T> : SimpleStackFormFieldBase<T>
     {
         #region fields
-        private bool _preventKeyFlag;
         /// <summary>
         /// Null means no keyboard highlight. It starts at -1 rather than null, so SelectItemClass
         /// skips its "null when Value is null" case until the first close resets the index to null.
@@ -233,8 +232,9 @@ namespace SimpleStack
         }
 
         /// <summary>
-        /// An explicit keyboard index wins. Otherwise a row counts as selected when its ToString()
-        /// equals Value's, so distinct items with equal ToString() all get highlighted.
+        /// An explicit keyboard index wins. Otherwise a row counts as selected when its text, from
+        /// ToStringFunc or ToString(), equals Value's, so distinct items with equal text all get
+        /// highlighted.
         /// </summary>
         private string SelectItemClass(int index, T item)
         {
@@ -248,7 +248,7 @@ namespace SimpleStack
                     return "selected-item";
             }
 
-            return item is not null && Value is not null && item.ToString() == Value.ToString()
+            return item is not null && Value is not null && GetItemString(item) == GetItemString(Value)
                 ? "selected-item"
                 : null;
         }
@@ -282,13 +282,6 @@ namespace SimpleStack
             await CloseDropDownAsync();
         }
 
-        private void SetPreventKeyFlag(KeyboardEventArgs args)
-        {
-            // Enter and Escape suppress the browser's default keydown action. The flag takes
-            // effect on the render after the key that set it, since it is applied as an attribute.
-            _preventKeyFlag = args.Key is "Enter" or "Escape";
-        }
-
         /// <summary>
         /// Opens only. Closing is left to the overlay, a selection or the keyboard. No re-render
         /// call is needed here because event callbacks re-render the component.
@@ -304,15 +297,14 @@ namespace SimpleStack
 
         private async Task HandleKeyDownAsync(KeyboardEventArgs args)
         {
-            SetPreventKeyFlag(args);
-
             switch (args.Key)
             {
-                // Tab or Enter commit the highlighted row. With no highlight, or an index past the
-                // end after Items shrank, the list just closes and Value stays unchanged.
+                // Tab or Enter commit the highlighted row. With no highlight, an index below 0 (the
+                // starting -1, or ArrowUp on an empty list) or an index past the end after Items
+                // shrank, the list just closes and Value stays unchanged.
                 case "Tab" or "Enter":
                     {
-                        if (GetSelectedIndex() is null || GetSelectedIndex() >= Items.Length)
+                        if (GetSelectedIndex() is null || GetSelectedIndex() < 0 || GetSelectedIndex() >= Items.Length)
                         {
                             await CloseDropDownAsync();
                             break;
@@ -333,7 +325,6 @@ namespace SimpleStack
         /// </summary>
         private async Task HandleKeyUpAsync(KeyboardEventArgs args)
         {
-            SetPreventKeyFlag(args);
             var selectedIndex = GetSelectedIndex();
 
             switch (args.Key)
@@ -410,8 +401,8 @@ namespace SimpleStack
             builder.AddAttribute(11, "id", Id);
             builder.AddAttribute(12, "readonly");
             builder.AddAttribute(13, "placeholder", Placeholder);
-            // Prevent-default is tied to the flag computed on the previous key event.
-            builder.AddEventPreventDefaultAttribute(14, "onkeydown", _preventKeyFlag);
+            // Enter and Escape lose the browser's default keydown action, such as submitting the
+            // form, in simpleStack.js: a flag rendered here would only reach the next key.
             builder.AddAttribute(15, "onkeyup", EventCallback.Factory.Create<KeyboardEventArgs>(this, HandleKeyUpAsync));
             builder.AddAttribute(16, "onkeydown", EventCallback.Factory.Create<KeyboardEventArgs>(this, HandleKeyDownAsync));
             builder.AddAttribute(17, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleOnClickAsync));

@@ -11,12 +11,13 @@ namespace SimpleStack
     /// Shared base for form fields: string-to-T conversion, change notification, and copying
     /// EditContext validation messages into Error/ValidationErrors.
     /// </summary>
-    public abstract class SimpleStackFormFieldBase<T> : SimpleStackComponentBase
+    public abstract class SimpleStackFormFieldBase<T> : SimpleStackComponentBase, IDisposable
     {
         private EditContext _currentEditContext;
         private Expression<Func<T>> _currentFor;
         private FieldIdentifier _fieldIdentifier;
         protected bool _hasValue;
+        private bool _unreadableText;
         protected string StringValue;
         private IEnumerable<ValidationAttribute> _validationAttrsFor;
         public abstract T Value { get; set; }
@@ -87,36 +88,49 @@ namespace SimpleStack
         }
 
         /// <summary>
-        /// Convert.ToInt32 and the related calls treat a null string as zero or MinValue, and throw
-        /// FormatException on non-numeric text, so invalid input escapes from
-        /// OnInput/OnChange/HandleBlur.
+        /// Convert.ToInt32 and the related calls treat a null string as zero or MinValue. Text they
+        /// cannot read, such as an empty field or a lone minus sign, sets Error and keeps the last
+        /// Value; the next text that converts clears that Error again.
         /// </summary>
         private void ConvertValue()
         {
             //Funktion zur generischen Inputumwandlung
-            if (typeof(T) == typeof(int) || typeof(T) == typeof(int?))
+            try
             {
-                var IntValue = Convert.ToInt32(StringValue);
-                Value = (T)IntValue.As<T>();
+                if (typeof(T) == typeof(int) || typeof(T) == typeof(int?))
+                {
+                    var IntValue = Convert.ToInt32(StringValue);
+                    Value = (T)IntValue.As<T>();
+                }
+                else if (typeof(T) == typeof(decimal) || typeof(T) == typeof(decimal?))
+                {
+                    var DecimalValue = Convert.ToDecimal(StringValue);
+                    Value = (T)DecimalValue.As<T>();
+                }
+                else if (typeof(T) == typeof(double) || typeof(T) == typeof(double?))
+                {
+                    var DoubleValue = Convert.ToDouble(StringValue);
+                    Value = (T)DoubleValue.As<T>();
+                }
+                else if (typeof(T) == typeof(DateTime) || typeof(T) == typeof(DateTime?))
+                {
+                    var DateTimeValue = Convert.ToDateTime(StringValue);
+                    Value = (T)DateTimeValue.As<T>();
+                }
+                else
+                {
+                    Value = StringValue.As<T>();
+                }
             }
-            else if (typeof(T) == typeof(decimal) || typeof(T) == typeof(decimal?))
+            catch (Exception e) when (e is FormatException or OverflowException)
             {
-                var DecimalValue = Convert.ToDecimal(StringValue);
-                Value = (T)DecimalValue.As<T>();
+                _unreadableText = Error = true;
+                return;
             }
-            else if (typeof(T) == typeof(double) || typeof(T) == typeof(double?))
+
+            if (_unreadableText)
             {
-                var DoubleValue = Convert.ToDouble(StringValue);
-                Value = (T)DoubleValue.As<T>();
-            }
-            else if (typeof(T) == typeof(DateTime) || typeof(T) == typeof(DateTime?))
-            {
-                var DateTimeValue = Convert.ToDateTime(StringValue);
-                Value = (T)DateTimeValue.As<T>();
-            }
-            else
-            {
-                Value = StringValue.As<T>();
+                _unreadableText = Error = false;
             }
         }
 
@@ -167,6 +181,11 @@ namespace SimpleStack
                 _currentEditContext = EditContext;
             }
         }
+
+        /// <summary>
+        /// A field removed from a form that lives on stops listening to its EditContext.
+        /// </summary>
+        public void Dispose() => DetachValidationStateChangedListener();
 
         private void DetachValidationStateChangedListener()
         {

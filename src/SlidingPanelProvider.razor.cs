@@ -52,6 +52,9 @@ public partial class SlidingPanelProvider : SimpleStackComponentBase, IDisposabl
 
     private void OnBreakpointChange(object sender, int i)
     {
+        // Kept for ClosePanel, which sizes the panel beneath for the current width.
+        _browserViewPortWidth = i;
+
         if (Options == null)
         {
             return;
@@ -97,9 +100,12 @@ public partial class SlidingPanelProvider : SimpleStackComponentBase, IDisposabl
         // reveals the one beneath.
         _panels.RemoveAt(_panels.Count - 1);
 
-        // When the stack is empty, Options becomes null and the drawer falls back to the End
-        // position.
-        Options =  _panels.Any() ? _panels.Last().Options : null;
+        // The panel beneath gets its options back as AddPanel set them, with its width kept for
+        // later resizes and phone width on a small screen. When the stack is empty, Options
+        // becomes null and the drawer falls back to the End position.
+        Options =  _panels.Any() ? _panels.Last().Options ?? new SlidingPanelOptions() { Width = 100 } : null;
+        _panelWidth = Options?.Width ?? 0;
+        OnBreakpointChange(null, _browserViewPortWidth);
 
         InvokeAsync(StateHasChanged);
     }

@@ -10,7 +10,7 @@ namespace SimpleStack;
 /// Renders one snackbar, fades it in after the first render and closes it by itself after
 /// Configuration.DisplayTimeout milliseconds.
 /// </summary>
-public class SnackbarElement : SimpleStackComponentBase
+public class SnackbarElement : SimpleStackComponentBase, IDisposable
 {
     #region Zugriffsmodifizierer
 
@@ -69,6 +69,11 @@ public class SnackbarElement : SimpleStackComponentBase
         await InvokeAsync(StateHasChanged);
     }
 
+    public void Dispose()
+    {
+        _timer.Dispose();
+    }
+
     #endregion
 
     #region Geschützte Methoden
@@ -121,11 +126,13 @@ public class SnackbarElement : SimpleStackComponentBase
     }
 
     /// <summary>
-    /// Reached from both the timer and the close button. The shown class is removed first, and the
-    /// snackbar is only removed from the service 250 ms later, which leaves time for the hide.
+    /// Reached from both the timer and the close button. The timer is stopped, so a close by the
+    /// button is not repeated by it. The shown class is removed first, and the snackbar is only
+    /// removed from the service 250 ms later, which leaves time for the hide.
     /// </summary>
     private async Task CloseSnackbar()
     {
+        _timer.Stop();
         _visible = false;
         await InvokeAsync(StateHasChanged);
         await Task.Delay(250);

@@ -17,10 +17,9 @@ namespace SimpleStack
         public override bool Value { get; set; }
         
         /// <summary>
-        /// Static but computed per access, so each read yields a new GUID. The input id and the
-        /// label's for attribute therefore differ within one render.
+        /// One GUID per instance, so the input id and the label's for attribute match.
         /// </summary>
-        private static string Id => $"{Guid.NewGuid()}";
+        private string Id { get; } = $"{Guid.NewGuid()}";
 
         private string Classname =>
             ClassBuilder
@@ -31,12 +30,10 @@ namespace SimpleStack
 
         #endregion properties
 
-        private void HandleClick()
+        private async Task HandleClick()
         {
             Value = !Value;
-            // The call is not awaited; the parent's handler runs without the click handler waiting
-            // for it, and its exceptions are not observed here.
-            ValueChanged.InvokeAsync(Value);
+            await ValueChanged.InvokeAsync(Value);
         }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)

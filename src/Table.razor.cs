@@ -61,9 +61,9 @@ public class Table<T> : TableBase
     [Parameter]
     public int Elevation { get; set; } = 1;
 
-    private void FireRowClick(T rowItem)
+    private async Task FireRowClick(T rowItem)
     {
-        OnRowClick.InvokeAsync(new TableRowClickArgs<T>(rowItem));
+        await OnRowClick.InvokeAsync(new TableRowClickArgs<T>(rowItem));
     }
 
     public override async Task FetchData()

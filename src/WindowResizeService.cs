@@ -2,9 +2,11 @@ using Microsoft.JSInterop;
 
 namespace SimpleStack;
 
-public class WindowResizeService : IWindowResizeService
+public class WindowResizeService : IWindowResizeService, IDisposable
 {
     private readonly IJSRuntime _jsRuntime;
+    private DotNetObjectReference<WindowResizeService>? _reference;
+    private int _listeners;
 
     public WindowResizeService(IJSRuntime jsRuntime)
     {
@@ -13,8 +15,11 @@ public class WindowResizeService : IWindowResizeService
 
     public async Task AddResizeListner()
     {
-        // The script calls ViewPortWidthChanged on this instance through the passed reference.
-        await _jsRuntime.InvokeVoidAsync("addResizeListener", DotNetObjectReference.Create(value: this));
+        _listeners++;
+        // The script calls ViewPortWidthChanged on this instance through the passed reference. Every
+        // call passes the same one, which is released when the service is disposed.
+        _reference ??= DotNetObjectReference.Create(value: this);
+        await _jsRuntime.InvokeVoidAsync("addResizeListener", _reference);
     }
 
     public async Task<int> GetCurrentWindowWidth()
@@ -26,6 +31,9 @@ public class WindowResizeService : IWindowResizeService
 
     public async Task RemoveResizeListner()
     {
+        // The script keeps one window listener for all the components that use this service, so
+        // it goes only when the last of them removes theirs.
+        if (--_listeners > 0) return;
         await _jsRuntime.InvokeVoidAsync("removeResizeListener");
     }
 
@@ -41,5 +49,10 @@ public class WindowResizeService : IWindowResizeService
     public void ViewPortWidthChanged(int width)
     {
         PerformViewPortWidthChanged(width: width);
+    }
+
+    public void Dispose()
+    {
+        _reference?.Dispose();
     }
 }

@@ -19,6 +19,14 @@
         }
     };
 
+    // Select: Enter and Escape act on the list, so their default keydown action, such as
+    // submitting the form, is suppressed; Tab and the other keys keep theirs.
+    document.addEventListener('keydown', event => {
+        if ((event.key === 'Enter' || event.key === 'Escape') && event.target.matches?.('.simpleStack-select input')) {
+            event.preventDefault();
+        }
+    });
+
     // Select passes the data-testid of the highlighted row.
     window.scrollIntoView = function (id) {
         const element = document.querySelector(`[data-testid="${CSS.escape(id)}"]`);

@@ -17,6 +17,20 @@ public class ButtonTests : SimpleStackContext
     }
 
     [Fact]
+    public async Task AFaultingHandler_ReachesTheRenderer()
+    {
+        var button = Render<Button>(p => p.Add(b => b.OnClick, async (MouseEventArgs _) =>
+        {
+            await Task.Yield();
+            throw new InvalidOperationException("failed");
+        }));
+
+        button.Find("button").Click();
+
+        Assert.IsType<InvalidOperationException>(await HandlerFault());
+    }
+
+    [Fact]
     public void Disabled_IgnoresClicks()
     {
         var clicks = 0;

@@ -46,6 +46,21 @@ public class FieldTests : SimpleStackContext
         Assert.Equal(new DateTime(2024, 5, 6), Typed<DateTime>(new DateTime(2024, 5, 6).ToString(CultureInfo.CurrentCulture)));
     }
 
+    [Fact]
+    public void NumericField_TextThatIsNoNumberYet_SetsErrorAndKeepsTheValue()
+    {
+        var reports = new List<int>();
+        var field = Render<NumericField<int>>(p => p.Add(f => f.Value, 3).Add(f => f.Immediate, true).Add(f => f.ValueChanged, (int v) => reports.Add(v)));
+
+        field.Find("input").Input("");
+        Assert.True(field.Instance.Error);
+        Assert.Equal([3], reports);
+
+        field.Find("input").Input("5");
+        Assert.False(field.Instance.Error);
+        Assert.Equal([3, 5], reports);
+    }
+
     private T? Typed<T>(string text)
     {
         T? reported = default;
@@ -71,6 +86,7 @@ public class FieldTests : SimpleStackContext
         Assert.Equal(DateTimeKind.Utc, field.Instance.Value!.Value.Kind);
         Assert.Equal("2024-05-06", field.Find("input").GetAttribute("value"));
         Assert.Equal("hasValue", field.Find("[data-testid=day-Label]").ClassName);
+        Assert.Equal(field.Find("label").GetAttribute("for"), field.Find("input").Id);
 
         field.Find("[data-testid=day-ClearSymbol]").Click();
 
@@ -91,6 +107,7 @@ public class FieldTests : SimpleStackContext
 
         Assert.Equal(new DateTime(2024, 5, 6, 10, 30, 0, DateTimeKind.Local).ToUniversalTime(), reported);
         Assert.Equal("2024-05-06T10:30:00", picker.Find("input").GetAttribute("value"));
+        Assert.Equal(picker.Find("label").GetAttribute("for"), picker.Find("input").Id);
 
         picker.Find("[data-testid=when-ClearSymbol]").Click();
         Assert.Null(reported);
@@ -98,7 +115,7 @@ public class FieldTests : SimpleStackContext
     }
 
     [Fact]
-    public void Switch_ClickFlipsTheValueAndReportsIt()
+    public async Task Switch_ClickFlipsTheValueAndReportsIt_AndAFaultingHandlerReachesTheRenderer()
     {
         var reports = new List<bool>();
         var toggle = Render<Switch>(p => p.Add(s => s.ValueChanged, (bool v) => reports.Add(v)));
@@ -108,15 +125,28 @@ public class FieldTests : SimpleStackContext
 
         Assert.Equal([true, false], reports);
         Assert.False(toggle.Find("input").HasAttribute("checked"));
+
+        toggle.Render(p => p.Add(s => s.ValueChanged, async (bool _) =>
+        {
+            await Task.Yield();
+            throw new InvalidOperationException("failed");
+        }));
+        toggle.Find("div").Click();
+        Assert.IsType<InvalidOperationException>(await HandlerFault());
     }
 
     [Fact]
-    public void CheckBox_ShowsItsValue()
+    public void CheckBox_ShowsItsValue_AndATickReportsIt()
     {
-        var box = Render<CheckBox<string>>(p => p.Add(c => c.Value, "yes"));
-
+        var reports = new List<bool>();
+        var box = Render<CheckBox<bool>>(p => p.Add(c => c.Value, true).Add(c => c.ValueChanged, (bool v) => reports.Add(v)));
         Assert.Equal("checkbox", box.Find("input").GetAttribute("type"));
-        Assert.Equal("yes", box.Find("input").GetAttribute("value"));
+        Assert.True(box.Find("input").HasAttribute("checked"));
+
+        box.Find("input").Change(false);
+
+        Assert.Equal([false], reports);
+        Assert.False(box.Find("input").HasAttribute("checked"));
     }
 
     public class Model

@@ -10,7 +10,7 @@ public class HiddenTests : SimpleStackContext
         .AddChildContent("<p>content</p>"));
 
     [Fact]
-    public void ContentHidesAtOrBelowTheSize_AndFollowsResizes()
+    public void ContentHidesInsideTheSize_ShowsOutside_AndFollowsResizes()
     {
         SetWindowWidth(959);
         var hidden = RenderHidden(invert: false);
@@ -19,16 +19,19 @@ public class HiddenTests : SimpleStackContext
         Resize(960);
         hidden.WaitForAssertion(() => Assert.Single(hidden.FindAll("p")));
         JSInterop.VerifyInvoke("addResizeListener");
+
+        Resize(599);
+        hidden.WaitForAssertion(() => Assert.Single(hidden.FindAll("p")));
     }
 
     [Fact]
-    public void Invert_HidesAtOrAboveTheSizesMinimum()
+    public void Invert_ShowsInsideTheSize_AndHidesOutside()
     {
-        SetWindowWidth(599);
+        SetWindowWidth(600);
         var hidden = RenderHidden(invert: true);
         Assert.Single(hidden.FindAll("p"));
 
-        Resize(600);
+        Resize(960);
         hidden.WaitForAssertion(() => Assert.Empty(hidden.FindAll("p")));
     }
 
@@ -42,5 +45,19 @@ public class HiddenTests : SimpleStackContext
 
         Assert.Single(shown.FindAll("p"));
         Assert.Empty(hidden.FindAll("p"));
+    }
+
+    [Fact]
+    public async Task TheWindowListenerStays_UntilTheLastComponentUsingItRemovesIt()
+    {
+        var service = Service<IWindowResizeService>();
+        await service.AddResizeListner();
+        await service.AddResizeListner();
+
+        await service.RemoveResizeListner();
+        JSInterop.VerifyNotInvoke("removeResizeListener");
+
+        await service.RemoveResizeListner();
+        JSInterop.VerifyInvoke("removeResizeListener");
     }
 }

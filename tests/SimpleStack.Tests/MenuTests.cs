@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Web;
 
 namespace SimpleStack.Tests;
 
@@ -46,5 +47,47 @@ public class MenuTests : SimpleStackContext
         menu.Find(".simpleStack-icon").Click();
         Assert.Contains("active", menu.Find("a.simpleStack-menuitem").ClassName);
         Assert.DoesNotContain("active", menu.Find("div.simpleStack-menuitem").ClassName);
+    }
+
+    private IRenderedComponent<MenuItem> RenderItem(string href, bool disabled = false) =>
+        Render<MenuItem>(p => p.Add(i => i.Text, href).Add(i => i.Href, href).Add(i => i.Disabled, disabled));
+
+    [Fact]
+    public void AnItemIsActiveWhereItsHrefIsContained_FromTheStart_AndAfterNavigation_TheRootOnlyAtTheRoot()
+    {
+        var navigation = Service<NavigationManager>();
+        navigation.NavigateTo("docs/intro");
+        var docs = RenderItem("docs");
+        var home = RenderItem("");
+        Assert.Contains("active", docs.Find("a").ClassName);
+        Assert.DoesNotContain("active", home.Find("a").ClassName);
+
+        navigation.NavigateTo("");
+        docs.WaitForAssertion(() => Assert.DoesNotContain("active", docs.Find("a").ClassName));
+        Assert.Contains("active", home.Find("a").ClassName);
+
+        navigation.NavigateTo("docs/more");
+        docs.WaitForAssertion(() => Assert.Contains("active", docs.Find("a").ClassName));
+        Assert.DoesNotContain("active", home.Find("a").ClassName);
+    }
+
+    [Fact]
+    public void ADisabledItemWithHref_HasNoLinkToFollow()
+    {
+        Assert.False(RenderItem("docs", disabled: true).Find("a").HasAttribute("href"));
+    }
+
+    [Fact]
+    public async Task AFaultingOnClick_ReachesTheRenderer()
+    {
+        var item = Render<MenuItem>(p => p.Add(i => i.Text, "Run").Add(i => i.OnClick, async () =>
+        {
+            await Task.Yield();
+            throw new InvalidOperationException("failed");
+        }));
+
+        item.Find("div").Click();
+
+        Assert.IsType<InvalidOperationException>(await HandlerFault());
     }
 }

@@ -6,13 +6,16 @@ public class SelectTests : SimpleStackContext
 {
     private string? _reported;
 
+    // Without a value the Select is rendered as an app leaves it unbound, with no Value at all.
     private IRenderedComponent<Select<string>> RenderSelect(string? value = null, bool clearable = false) =>
-        Render<Select<string>>(p => p
-            .Add(s => s.Items, ["apple", "banana", "cherry"])
-            .Add(s => s.Value, value)
-            .Add(s => s.Clearable, clearable)
-            .Add(s => s.DataTestId, "fruit")
-            .Add(s => s.ValueChanged, (string v) => _reported = v));
+        Render<Select<string>>(p =>
+        {
+            p.Add(s => s.Items, ["apple", "banana", "cherry"])
+                .Add(s => s.Clearable, clearable)
+                .Add(s => s.DataTestId, "fruit")
+                .Add(s => s.ValueChanged, (string v) => _reported = v);
+            if (value is not null) p.Add(s => s.Value, value);
+        });
 
     private static string Id(string part) => $"[data-testid=fruit-{part}]";
 

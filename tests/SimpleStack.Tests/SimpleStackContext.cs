@@ -24,4 +24,9 @@ public abstract class SimpleStackContext : BunitContext
     protected void Resize(int width) => ((WindowResizeService)Services.GetRequiredService<IWindowResizeService>()).ViewPortWidthChanged(width);
 
     protected T Service<T>() where T : notnull => Services.GetRequiredService<T>();
+
+    /// <summary>
+    /// The exception of an event handler that the renderer received, as an app's error UI would.
+    /// </summary>
+    protected Task<Exception> HandlerFault() => Renderer.UnhandledException.WaitAsync(TimeSpan.FromSeconds(5));
 }

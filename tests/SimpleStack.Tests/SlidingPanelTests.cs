@@ -30,16 +30,26 @@ public class SlidingPanelTests : SimpleStackContext
     }
 
     [Fact]
-    public void Panels_Stack_AndClosePopsTheTopOne()
+    public void Panels_Stack_AndClosePopsTheTopOne_WhoseWidthThePanelBeneathTakesBack()
     {
         var provider = Render<SlidingPanelProvider>();
+        string? Width() => provider.Find(".simpleStack-drawer").GetAttribute("style");
 
         provider.InvokeAsync(() => Panels.PerformOpen(Panel("First")));
-        provider.InvokeAsync(() => Panels.PerformOpen(Panel("Second")));
+        provider.InvokeAsync(() => Panels.PerformOpen(Panel("Second", new SlidingPanelOptions { Width = 25 })));
+        provider.InvokeAsync(() => Panels.PerformOpen(Panel("Third", new SlidingPanelOptions { Width = 30 })));
+        Assert.Equal("Third", provider.Find("h6").TextContent);
+
+        provider.InvokeAsync(Panels.PerformClose);
         Assert.Equal("Second", provider.Find("h6").TextContent);
+        Resize(400);
+        provider.WaitForAssertion(() => Assert.Equal("width:100vw;", Width()));
+        Resize(1400);
+        provider.WaitForAssertion(() => Assert.Equal("width:25vw;", Width()));
 
         provider.InvokeAsync(Panels.PerformClose);
         Assert.Equal("First", provider.Find("h6").TextContent);
+        Assert.Equal("width:100vw;", Width());
 
         provider.InvokeAsync(Panels.PerformClose);
         Assert.Empty(provider.FindAll("h6"));

@@ -27,6 +27,22 @@ public class TableTests : SimpleStackContext
     }
 
     [Fact]
+    public async Task AFaultingRowClickHandler_ReachesTheRenderer()
+    {
+        var table = Render<Table<Fruit>>(p => p
+            .Add(t => t.Value, new TableData<Fruit> { Items = Fruits })
+            .Add(t => t.OnRowClick, async (TableRowClickArgs<Fruit> _) =>
+            {
+                await Task.Yield();
+                throw new InvalidOperationException("failed");
+            }));
+
+        table.Find("tbody tr").Click();
+
+        Assert.IsType<InvalidOperationException>(await HandlerFault());
+    }
+
+    [Fact]
     public void Templates_ReplaceTheReflectedHeadersAndCells()
     {
         var table = Render<Table<Fruit>>(p => p

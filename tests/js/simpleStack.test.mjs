@@ -13,10 +13,19 @@ function loadScript() {
     };
     const scrolled = [];
     const rows = { '[data-testid="fruit-ResultViewItem-2"]': { scrollIntoView: options => scrolled.push(options) } };
-    const document = { querySelector: selector => rows[selector] ?? null };
+    const keyListeners = [];
+    const document = {
+        querySelector: selector => rows[selector] ?? null,
+        addEventListener: (type, listener) => keyListeners.push(listener),
+    };
     const CSS = { escape: text => text.replace(/"/g, '\\"') };
     vm.runInNewContext(readFileSync(new URL('../../src/wwwroot/simpleStack.js', import.meta.url), 'utf8'), { window, document, CSS });
-    return { window, listeners, scrolled };
+    const press = (key, selector) => {
+        const event = { key, target: { matches: s => s === selector }, prevented: false, preventDefault() { this.prevented = true; } };
+        keyListeners.forEach(listener => listener(event));
+        return event.prevented;
+    };
+    return { window, listeners, scrolled, press };
 }
 
 const reference = () => {
@@ -51,4 +60,13 @@ test('scrollIntoView scrolls the row with that test id, and ignores a missing on
     window.scrollIntoView('fruit-ResultViewItem-9');
 
     assert.equal(scrolled.length, 1);
+});
+
+test('in a Select, Enter and Escape lose their default keydown action, Tab and other fields keep theirs', () => {
+    const { press } = loadScript();
+
+    assert.equal(press('Enter', '.simpleStack-select input'), true);
+    assert.equal(press('Escape', '.simpleStack-select input'), true);
+    assert.equal(press('Tab', '.simpleStack-select input'), false);
+    assert.equal(press('Enter', 'input'), false);
 });
