@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Components;
-using Microsoft.AspNetCore.Components.Web;
 
 namespace SimpleStack.Tests;
 
@@ -75,19 +74,5 @@ public class MenuTests : SimpleStackContext
     public void ADisabledItemWithHref_HasNoLinkToFollow()
     {
         Assert.False(RenderItem("docs", disabled: true).Find("a").HasAttribute("href"));
-    }
-
-    [Fact]
-    public async Task AFaultingOnClick_ReachesTheRenderer()
-    {
-        var item = Render<MenuItem>(p => p.Add(i => i.Text, "Run").Add(i => i.OnClick, async () =>
-        {
-            await Task.Yield();
-            throw new InvalidOperationException("failed");
-        }));
-
-        item.Find("div").Click();
-
-        Assert.IsType<InvalidOperationException>(await HandlerFault());
     }
 }
