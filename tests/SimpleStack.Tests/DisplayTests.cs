@@ -48,7 +48,7 @@ public class DisplayTests : SimpleStackContext
     }
 
     [Fact]
-    public void IconNames_AreTheFontsLowercaseGlyphNames()
+    public void IconNames_AreLowercaseGlyphNames()
     {
         var names = typeof(MaterialSymbols).GetProperties().Concat(typeof(Utilities.Icons).GetProperties())
             .Select(p => (string)p.GetValue(null)!);
