@@ -4,4 +4,3 @@ namespace SimpleStack;
 /// Sealed records compare by type, so two DarkMode instances are equal.
 /// </summary>
 public sealed record DarkMode : Mode;
-public sealed record LightMode : Mode;

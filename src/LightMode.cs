@@ -1,0 +1,3 @@
+namespace SimpleStack;
+
+public sealed record LightMode : Mode;
