@@ -34,34 +34,34 @@ public class Dialog : SimpleStackComponentBase
     /// Title and actions wrappers are emitted only when their fragments are set, while the content
     /// wrapper is always present.
     /// </summary>
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenElement(0, "div");
+        builder.OpenElement(0, "div");
         // User attributes come before class and style, so the computed class and style win.
-        __builder.AddMultipleAttributes(1, UserAttributes);
-        __builder.AddAttribute(2, "class", Classname);
-        __builder.AddAttribute(3, "style", Style);
+        builder.AddMultipleAttributes(1, UserAttributes);
+        builder.AddAttribute(2, "class", Classname);
+        builder.AddAttribute(3, "style", Style);
         // Fixed sequence numbers inside the conditional blocks keep diffing stable whether or not
         // the title or actions are present.
         if (DialogTitle != null)
         {
-            __builder.OpenElement(4, "div");
-            __builder.AddAttribute(5, "class", "simpleStack-dialog-title");
-            __builder.AddContent(6, DialogTitle);
-            __builder.CloseElement();
+            builder.OpenElement(4, "div");
+            builder.AddAttribute(5, "class", "simpleStack-dialog-title");
+            builder.AddContent(6, DialogTitle);
+            builder.CloseElement();
         }
 
-        __builder.OpenElement(7, "div");
-        __builder.AddAttribute(8, "class", "simpleStack-dialog-content");
-        __builder.AddContent(9, DialogContent);
-        __builder.CloseElement();
+        builder.OpenElement(7, "div");
+        builder.AddAttribute(8, "class", "simpleStack-dialog-content");
+        builder.AddContent(9, DialogContent);
+        builder.CloseElement();
         if (DialogActions != null)
         {
-            __builder.OpenElement(10, "div");
-            __builder.AddAttribute(11, "class", "simpleStack-dialog-actions");
-            __builder.AddContent(12, DialogActions);
-            __builder.CloseElement();
+            builder.OpenElement(10, "div");
+            builder.AddAttribute(11, "class", "simpleStack-dialog-actions");
+            builder.AddContent(12, DialogActions);
+            builder.CloseElement();
         }
-        __builder.CloseElement();
+        builder.CloseElement();
     }
 }

@@ -37,28 +37,28 @@ public class DialogProvider : SimpleStackComponentBase, IDisposable
         DialogService.OnUpdated -= OnUpdated;
     }
 
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenElement(0, "div");
-        __builder.AddMultipleAttributes(1, UserAttributes);
-        __builder.AddAttribute(2, "class", Classname);
-        __builder.AddAttribute(3, "style", Style);
+        builder.OpenElement(0, "div");
+        builder.AddMultipleAttributes(1, UserAttributes);
+        builder.AddAttribute(2, "class", Classname);
+        builder.AddAttribute(3, "style", Style);
         // Each dialog cascades its own DialogReference, letting content such as MessageBox close
         // itself and set the result.
         foreach (var dialog in DialogService.Dialogs)
         {
-            __builder.OpenComponent<Overlay>(4);
-            __builder.AddComponentParameter(5, "Backdrop", true);
-            __builder.AddAttribute(6, "ChildContent", (RenderFragment)((__builder2) => {
-                __builder2.OpenComponent<CascadingValue<DialogReference>>(7);
-                __builder2.AddComponentParameter(8, "Value", dialog);
-                __builder2.AddComponentParameter(9, "ChildContent", (RenderFragment)((__builder3) => {
-                    __builder3.AddContent(10, dialog.Content);
+            builder.OpenComponent<Overlay>(4);
+            builder.AddComponentParameter(5, "Backdrop", true);
+            builder.AddAttribute(6, "ChildContent", (RenderFragment)((overlayBuilder) => {
+                overlayBuilder.OpenComponent<CascadingValue<DialogReference>>(7);
+                overlayBuilder.AddComponentParameter(8, "Value", dialog);
+                overlayBuilder.AddComponentParameter(9, "ChildContent", (RenderFragment)((dialogBuilder) => {
+                    dialogBuilder.AddContent(10, dialog.Content);
                 }));
-                __builder2.CloseComponent();
+                overlayBuilder.CloseComponent();
             }));
-            __builder.CloseComponent();
+            builder.CloseComponent();
         }
-        __builder.CloseElement();
+        builder.CloseElement();
     }
 }

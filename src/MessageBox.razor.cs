@@ -76,41 +76,41 @@ public class MessageBox : SimpleStackComponentBase
     /// <summary>
     /// The title is an H4 and the message Body1 text, both drawn with SimpleText inside a Dialog.
     /// </summary>
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenComponent<Dialog>(0);
-        __builder.AddAttribute(1, "DialogTitle", (RenderFragment)((__builder2) => {
-            __builder2.OpenComponent<SimpleText>(2);
-            __builder2.AddComponentParameter(3, "Typo", Typo.H4);
-            __builder2.AddAttribute(4, "ChildContent", (RenderFragment)((__builder3) => {
-                __builder3.AddContent(5, Title);
+        builder.OpenComponent<Dialog>(0);
+        builder.AddAttribute(1, "DialogTitle", (RenderFragment)((childBuilder) => {
+            childBuilder.OpenComponent<SimpleText>(2);
+            childBuilder.AddComponentParameter(3, "Typo", Typo.H4);
+            childBuilder.AddAttribute(4, "ChildContent", (RenderFragment)((contentBuilder) => {
+                contentBuilder.AddContent(5, Title);
             }));
-            __builder2.CloseComponent();
+            childBuilder.CloseComponent();
         }));
-        __builder.AddAttribute(6, "DialogContent", (RenderFragment)((__builder2) => {
-            __builder2.OpenComponent<SimpleText>(7);
-            __builder2.AddComponentParameter(8, "Typo", Typo.Body1);
-            __builder2.AddAttribute(9, "ChildContent", (RenderFragment)((__builder3) => {
-                __builder3.AddContent(10, Message);
+        builder.AddAttribute(6, "DialogContent", (RenderFragment)((childBuilder) => {
+            childBuilder.OpenComponent<SimpleText>(7);
+            childBuilder.AddComponentParameter(8, "Typo", Typo.Body1);
+            childBuilder.AddAttribute(9, "ChildContent", (RenderFragment)((contentBuilder) => {
+                contentBuilder.AddContent(10, Message);
             }));
-            __builder2.CloseComponent();
+            childBuilder.CloseComponent();
         }));
         // The OK button comes first, then cancel, separated by whitespace markup.
-        __builder.AddAttribute(11, "DialogActions", (RenderFragment)((__builder2) => {
-            __builder2.OpenComponent<Button>(12);
-            __builder2.AddComponentParameter(13, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, OnYesClicked));
-            __builder2.AddAttribute(14, "ChildContent", (RenderFragment)((__builder3) => {
-                __builder3.AddContent(15, OkButton);
+        builder.AddAttribute(11, "DialogActions", (RenderFragment)((childBuilder) => {
+            childBuilder.OpenComponent<Button>(12);
+            childBuilder.AddComponentParameter(13, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, OnYesClicked));
+            childBuilder.AddAttribute(14, "ChildContent", (RenderFragment)((contentBuilder) => {
+                contentBuilder.AddContent(15, OkButton);
             }));
-            __builder2.CloseComponent();
-            __builder2.AddMarkupContent(16, "\n            ");
-            __builder2.OpenComponent<Button>(17);
-            __builder2.AddComponentParameter(18, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, OnCancelClicked));
-            __builder2.AddAttribute(19, "ChildContent", (RenderFragment)((__builder3) => {
-                __builder3.AddContent(20, CancelButton);
+            childBuilder.CloseComponent();
+            childBuilder.AddMarkupContent(16, "\n            ");
+            childBuilder.OpenComponent<Button>(17);
+            childBuilder.AddComponentParameter(18, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, OnCancelClicked));
+            childBuilder.AddAttribute(19, "ChildContent", (RenderFragment)((contentBuilder) => {
+                contentBuilder.AddContent(20, CancelButton);
             }));
-            __builder2.CloseComponent();
+            childBuilder.CloseComponent();
         }));
-        __builder.CloseComponent();
+        builder.CloseComponent();
     }
 }

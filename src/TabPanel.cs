@@ -46,14 +46,14 @@ public class TabPanel : SimpleStackComponentBase
         .AddClass(Class, !string.IsNullOrWhiteSpace(Class))
         .Build();
 
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenElement(0, "div");
-        __builder.AddAttribute(1, "class", Classname);
-        __builder.AddAttribute(2, "style", TabStyle);
-        __builder.AddMultipleAttributes(3, UserAttributes);
+        builder.OpenElement(0, "div");
+        builder.AddAttribute(1, "class", Classname);
+        builder.AddAttribute(2, "style", TabStyle);
+        builder.AddMultipleAttributes(3, UserAttributes);
 
-        __builder.AddContent(4, ChildContent); 
-        __builder.CloseElement();
+        builder.AddContent(4, ChildContent); 
+        builder.CloseElement();
     }
 }

@@ -17,13 +17,13 @@ public class TdCol : SimpleStackComponentBase
     [Parameter] public int ColSpan { get; set; } = 1;
     [Parameter] public RenderFragment? ChildContent { get; set; }
 
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenElement(0, "td");
-        __builder.AddAttribute(1, "class",Class); 
-        __builder.AddAttribute(2, "style",Style); 
-        __builder.AddAttribute(3, "colspan",ColSpan); 
-        __builder.AddContent(4, ChildContent);
-        __builder.CloseElement();
+        builder.OpenElement(0, "td");
+        builder.AddAttribute(1, "class",Class); 
+        builder.AddAttribute(2, "style",Style); 
+        builder.AddAttribute(3, "colspan",ColSpan); 
+        builder.AddContent(4, ChildContent);
+        builder.CloseElement();
     }
 }

@@ -30,14 +30,14 @@ public class ThCol : SimpleStackComponentBase
         _ = InvokeAsync(Table.FetchData);
     }
 
-    protected override void BuildRenderTree(RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        __builder.OpenElement(0, "th");
-        __builder.AddAttribute(1, "class", Class);
-        __builder.AddAttribute(2, "style", Style);
-        __builder.AddAttribute(3, "colspan", ColSpan);
-        __builder.AddAttribute(4, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, SortTable));
-        __builder.AddContent(5, ChildContent);
-        __builder.CloseElement();
+        builder.OpenElement(0, "th");
+        builder.AddAttribute(1, "class", Class);
+        builder.AddAttribute(2, "style", Style);
+        builder.AddAttribute(3, "colspan", ColSpan);
+        builder.AddAttribute(4, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, SortTable));
+        builder.AddContent(5, ChildContent);
+        builder.CloseElement();
     }
 }
