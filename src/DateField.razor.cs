@@ -21,7 +21,7 @@ namespace SimpleStack
         /// Bound to the date input: the getter shows the stored universal time as local time, and
         /// null passes through so the field shows empty.
         /// </summary>
-        private DateTime? _value
+        private DateTime? LocalValue
         {
             get => Value is null
                        ? Value
@@ -61,7 +61,7 @@ namespace SimpleStack
         /// </summary>
         private void ClearField()
         {
-            _value = null;
+            LocalValue = null;
         }
     }
 }

@@ -43,7 +43,7 @@ namespace SimpleStack
         /// Value is kept in UTC; the input shows local time. Reading converts UTC to local, writing
         /// converts local back to UTC.
         /// </summary>
-        private DateTime? _value
+        private DateTime? LocalValue
         {
             get => Value?.ToLocalTime();
             set
@@ -66,7 +66,7 @@ namespace SimpleStack
 
         private void ClearField()
         {
-            _value = null;
+            LocalValue = null;
         }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
@@ -82,8 +82,8 @@ namespace SimpleStack
             // The label's for attribute names this id.
             builder.AddAttribute(6, "id", Id);
             builder.AddAttribute(7, "type", "datetime-local");
-            builder.AddAttribute(8, "value", BindConverter.FormatValue(_value, DateTimeFormat, CultureInfo.InvariantCulture));
-            builder.AddAttribute(9, "onchange", EventCallback.Factory.CreateBinder(this, newValue => _value = newValue, _value, DateTimeFormat, CultureInfo.InvariantCulture));
+            builder.AddAttribute(8, "value", BindConverter.FormatValue(LocalValue, DateTimeFormat, CultureInfo.InvariantCulture));
+            builder.AddAttribute(9, "onchange", EventCallback.Factory.CreateBinder(this, newValue => LocalValue = newValue, LocalValue, DateTimeFormat, CultureInfo.InvariantCulture));
             // Tells the renderer that onchange updates the value attribute, keeping its diff in
             // step with what the user typed.
             builder.SetUpdatesAttributeName("value");

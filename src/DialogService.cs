@@ -43,11 +43,11 @@ public sealed record DialogService : IDialogService
         where TComponent : ComponentBase
     {
         // The returned task is already complete and does not wait for the dialog to close.
-        var referenece = new DialogReference(fragment: contentFragment, dialogService: this);
-        _dialogs.Add(referenece);
+        var reference = new DialogReference(fragment: contentFragment, dialogService: this);
+        _dialogs.Add(reference);
         OnUpdated?.Invoke();
 
-        return Task.FromResult(result: referenece);
+        return Task.FromResult(result: reference);
     }
 
     /// <summary>

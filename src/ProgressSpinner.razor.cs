@@ -6,7 +6,10 @@ namespace SimpleStack;
 public class ProgressSpinner : SimpleStackComponentBase
 {
     private int _svgValue;
-    private const int MagicNumber = 126;
+    /// <summary>
+    /// The length of the circle of radius 20 (2π × 20, rounded), which the dash array spans.
+    /// </summary>
+    private const int Circumference = 126;
     
     [Parameter]
     public bool Indeterminate { get; set; }
@@ -47,15 +50,15 @@ public class ProgressSpinner : SimpleStackComponentBase
     }
 
     /// <summary>
-    /// Clamps value into Min to Max and maps it to a dash offset, from MagicNumber at Min down to 0
-    /// at Max. With Min 0 and Max 100, a value of 25 gives ratio 0.25 and 126 - 31.5 = 94.5, which
-    /// rounds to even as 94. A value of 150 clamps to 100 and gives 0.
+    /// Clamps value into Min to Max and maps it to a dash offset, from Circumference at Min down to
+    /// 0 at Max. With Min 0 and Max 100, a value of 25 gives ratio 0.25 and 126 - 31.5 = 94.5,
+    /// which rounds to even as 94. A value of 150 clamps to 100 and gives 0.
     /// </summary>
     private int ToSvgValue(double value)
     {
         var num = Math.Min(Math.Max(Min, value), Max);
         var ratio = (num - Min) / (Max - Min);
-        return (int)Math.Round(MagicNumber - MagicNumber * ratio);
+        return (int)Math.Round(Circumference - Circumference * ratio);
     }
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
@@ -98,7 +101,7 @@ public class ProgressSpinner : SimpleStackComponentBase
             builder.AddAttribute(24, "r", "20");
             builder.AddAttribute(25, "fill", "none");
             builder.AddAttribute(26, "stroke-width", StrokeWidth);
-            builder.AddAttribute(27, "style", $"stroke-dasharray: {MagicNumber}; stroke-dashoffset: {_svgValue};");
+            builder.AddAttribute(27, "style", $"stroke-dasharray: {Circumference}; stroke-dashoffset: {_svgValue};");
             builder.CloseElement();
         }
         builder.CloseElement();

@@ -253,7 +253,7 @@ namespace SimpleStack
                 : null;
         }
 
-        private void ToggleDropDownAsync()
+        private void ToggleDropDown()
         {
             _showResult = !_showResult;
         }
@@ -286,7 +286,7 @@ namespace SimpleStack
         /// Opens only. Closing is left to the overlay, a selection or the keyboard. No re-render
         /// call is needed here because event callbacks re-render the component.
         /// </summary>
-        private void HandleOnClickAsync()
+        private void HandleOnClick()
         {
             if (Disabled)
             {
@@ -405,7 +405,7 @@ namespace SimpleStack
             // form, in simpleStack.js: a flag rendered here would only reach the next key.
             builder.AddAttribute(15, "onkeyup", EventCallback.Factory.Create<KeyboardEventArgs>(this, HandleKeyUpAsync));
             builder.AddAttribute(16, "onkeydown", EventCallback.Factory.Create<KeyboardEventArgs>(this, HandleKeyDownAsync));
-            builder.AddAttribute(17, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleOnClickAsync));
+            builder.AddAttribute(17, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleOnClick));
             builder.AddAttribute(18, "value", BindConverter.FormatValue(SelectInputValue));
             // Typed text goes through SelectInputValue so the close rules run. The field is
             // readonly, so this mostly fires from programmatic input.

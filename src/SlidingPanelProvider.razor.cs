@@ -50,17 +50,17 @@ public partial class SlidingPanelProvider : SimpleStackComponentBase, IDisposabl
         await InvokeAsync(StateHasChanged);
     }
 
-    private void OnBreakpointChange(object sender, int i)
+    private void OnBreakpointChange(object sender, int width)
     {
         // Kept for ClosePanel, which sizes the panel beneath for the current width.
-        _browserViewPortWidth = i;
+        _browserViewPortWidth = width;
 
         if (Options == null)
         {
             return;
         }
 
-        var isMobile = i <= ViewPortSizes.Sm.Maximum;
+        var isMobile = width <= ViewPortSizes.Sm.Maximum;
 
         Options = Options with
         {

@@ -18,7 +18,7 @@ public class SnackbarProvider : SimpleStackComponentBase, IDisposable
     /// <summary>
     /// Order follows ShownSnackbars unless NewestOnTop is set, in which case it is reversed.
     /// </summary>
-    private IEnumerable<Snackbar> Snackbar => !SnackbarService.Configuration.NewestOnTop
+    private IEnumerable<Snackbar> Snackbars => !SnackbarService.Configuration.NewestOnTop
         ? SnackbarService.ShownSnackbars
         : SnackbarService.ShownSnackbars.Reverse();
 
@@ -55,7 +55,7 @@ public class SnackbarProvider : SimpleStackComponentBase, IDisposable
         builder.AddAttribute(2, "class", Classname);
         builder.AddAttribute(3, "style", Style);
 
-        foreach (var snackbar in Snackbar)
+        foreach (var snackbar in Snackbars)
         {
             builder.OpenComponent<SnackbarElement>(4);
             builder.AddComponentParameter(5, "Snackbar", snackbar);

@@ -28,7 +28,7 @@ public partial class Tabs : SimpleStackComponentBase
         .AddClass(Class, !string.IsNullOrWhiteSpace(Class))
         .Build();
 
-    private string GetTabBarStyle(TabPanel panel)
+    private string GetTabHeadClass(TabPanel panel)
     {
         int index = Panels.IndexOf(panel);
         return ClassBuilder.Create("simpleStack-tab-head")
