@@ -26,9 +26,8 @@ namespace SimpleStack
             builder.OpenElement(2, "input");
             builder.AddAttribute(3, "role", "checkbox");
             builder.AddAttribute(4, "type", "checkbox");
-            // Boxed to object so AddAttribute accepts any T; a false or null Value renders no
-            // checked attribute.
-            builder.AddAttribute(5, "checked", (object)Value);
+            // A false or null Value renders no checked attribute.
+            builder.AddAttribute(5, "checked", Value);
             builder.AddAttribute(6, "onchange", EventCallback.Factory.Create<ChangeEventArgs>(this, HandleChange));
             builder.CloseElement();
 

@@ -25,7 +25,6 @@ public record struct ColorCode
     public ColorCode(string hexCode)
     {
         _byteValue = new byte[4];
-        var normalizedHexString = string.Empty;
 
         if (hexCode.StartsWith("#"))
         {
@@ -34,7 +33,7 @@ public record struct ColorCode
 
         // Short forms double each digit, and a missing alpha becomes FF, e.g. "abc" becomes
         // "aabbccFF". Any other length throws.
-        normalizedHexString = hexCode.Length switch
+        var normalizedHexString = hexCode.Length switch
         {
             3 => new string([hexCode[0], hexCode[0], hexCode[1], hexCode[1], hexCode[2], hexCode[2], 'F', 'F']),
             4 => new string([hexCode[0], hexCode[0], hexCode[1], hexCode[1], hexCode[2], hexCode[2], hexCode[3], hexCode[3]]),
@@ -59,7 +58,7 @@ public record struct ColorCode
         _byteValue[3] = alpha;// alpha
     }
 
-    public ColorCode(int red, int green, int blue, int alpha) : this((byte)red.EnsureRange(255), (byte)green.EnsureRange(255), (byte)blue.EnsureRange(255), (byte)alpha.EnsureRange(255))
+    public ColorCode(int red, int green, int blue, int alpha) : this(red.EnsureRangeToByte(), green.EnsureRangeToByte(), blue.EnsureRangeToByte(), alpha.EnsureRangeToByte())
     {
     }
 

@@ -99,23 +99,19 @@ namespace SimpleStack
             {
                 if (typeof(T) == typeof(int) || typeof(T) == typeof(int?))
                 {
-                    var IntValue = Convert.ToInt32(StringValue);
-                    Value = (T)IntValue.As<T>();
+                    Value = Convert.ToInt32(StringValue).As<T>();
                 }
                 else if (typeof(T) == typeof(decimal) || typeof(T) == typeof(decimal?))
                 {
-                    var DecimalValue = Convert.ToDecimal(StringValue);
-                    Value = (T)DecimalValue.As<T>();
+                    Value = Convert.ToDecimal(StringValue).As<T>();
                 }
                 else if (typeof(T) == typeof(double) || typeof(T) == typeof(double?))
                 {
-                    var DoubleValue = Convert.ToDouble(StringValue);
-                    Value = (T)DoubleValue.As<T>();
+                    Value = Convert.ToDouble(StringValue).As<T>();
                 }
                 else if (typeof(T) == typeof(DateTime) || typeof(T) == typeof(DateTime?))
                 {
-                    var DateTimeValue = Convert.ToDateTime(StringValue);
-                    Value = (T)DateTimeValue.As<T>();
+                    Value = Convert.ToDateTime(StringValue).As<T>();
                 }
                 else
                 {
@@ -166,7 +162,7 @@ namespace SimpleStack
                 var propertyInfo = memberExpression.Expression?.Type.GetProperty(memberExpression.Member.Name);
                 _validationAttrsFor = propertyInfo != null
                     ? propertyInfo.GetCustomAttributes(typeof(ValidationAttribute), true).Cast<ValidationAttribute>()
-                    : (IEnumerable<ValidationAttribute>)null;
+                    : null;
                 _fieldIdentifier = FieldIdentifier.Create<T>(For);
                 _currentFor = For;
             }

@@ -103,7 +103,7 @@ public class SnackbarElement : SimpleStackComponentBase, IDisposable
         builder.OpenComponent<IconButton>(13);
         builder.AddComponentParameter(14, "Icon", MaterialSymbols.Close);
         builder.AddComponentParameter(15, "OnClick",
-            EventCallback.Factory.Create<MouseEventArgs>(this, new Func<Task>(CloseSnackbar)));
+            EventCallback.Factory.Create<MouseEventArgs>(this, CloseSnackbar));
         builder.CloseComponent();
 
         builder.CloseElement();
