@@ -57,7 +57,7 @@ namespace SimpleStack
         {
             if (GetDisabled() || RadioGroup.GetReadOnlyState())
                 return;
-            if (keyboardEventArgs.Key is "Enter" or "NumpadEnter" or " ")
+            if (keyboardEventArgs.Key is Keys.Enter or "NumpadEnter" or " ")
             {
                 await SelectAsync();
             }

@@ -302,7 +302,7 @@ namespace SimpleStack
                 // Tab or Enter commit the highlighted row. With no highlight, an index below 0 (the
                 // starting -1, or ArrowUp on an empty list) or an index past the end after Items
                 // shrank, the list just closes and Value stays unchanged.
-                case "Tab" or "Enter":
+                case Keys.Tab or Keys.Enter:
                     {
                         if (GetSelectedIndex() is null || GetSelectedIndex() < 0 || GetSelectedIndex() >= Items.Length)
                         {
@@ -313,7 +313,7 @@ namespace SimpleStack
                         await HandleSelectAsync(item);
                         break;
                     }
-                case "Escape":
+                case Keys.Escape:
                     await CloseDropDownAsync();
                     break;
             }
@@ -329,7 +329,7 @@ namespace SimpleStack
 
             switch (args.Key)
             {
-                case "ArrowDown":
+                case Keys.ArrowDown:
                     {
                         // Wraps from the last row to the first. With an empty Items, newIndex
                         // becomes 0 and the scroll targets a row that does not exist.
@@ -343,7 +343,7 @@ namespace SimpleStack
                         await SetSelectedIndex(newIndex);
                         break;
                     }
-                case "ArrowUp":
+                case Keys.ArrowUp:
                     {
                         // With no highlight, ArrowUp starts at the last row; below 0 it wraps to
                         // the last. With an empty Items this yields -1.
