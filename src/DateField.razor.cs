@@ -1,6 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Formats.Asn1;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 
