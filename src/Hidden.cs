@@ -85,7 +85,7 @@ namespace SimpleStack
         /// inclusive: for Sm (600–959), widths 600 and 959 hide normally and show when inverted,
         /// while 599 and 960 show normally and hide when inverted.
         /// </summary>
-        private async void WindowResizeServiceOnOnWindowWidthChange(object e, int width)
+        private async void WindowResizeServiceOnOnWindowWidthChange(object sender, int width)
         {
             if (!ViewPortSize.HasValue)
             {

@@ -73,7 +73,7 @@ public class SideMenu : SimpleStackComponentBase, IAsyncDisposable
     /// Any width change overrides a manual toggle. The menu is closed exactly when width is within
     /// the inclusive Xs bounds.
     /// </summary>
-    private async void WindowResizeServiceOnOnWindowWidthChange(object? e, int width)
+    private async void WindowResizeServiceOnOnWindowWidthChange(object? sender, int width)
     {
         _closed =  width >= ViewPortSizes.Xs.Minimum && width <= ViewPortSizes.Xs.Maximum;
         // InvokeAsync runs the re-render on the renderer's context, since the event may be raised
